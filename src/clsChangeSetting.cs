@@ -1,0 +1,847 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.Runtime.InteropServices;
+using Microsoft.Win32;
+using System.Collections;
+using System.IO;
+using Alririo.Empowering;
+using Alririo.Empowering.Framework.PasswordSetting;
+using System.Management;
+
+namespace eLock
+{
+    public class clsChangeSetting
+    {
+        private const int WM_DEVICECHANGE = 0x0219;
+        private const int WM_SETTINGCHANGE = 0x001A;
+        private const int SPI_SETNONCLIENTMETRICS = 0x002A;
+        private const int HWND_BROADCAST = 0xFFFF;
+
+        private RegistryKey eLock2ChangeIcon;
+        private RegistryKey eLock2ChangeIcon_ExE;
+
+        public enum DriveType : uint
+        {
+            Unknown = 0,
+            Error = 1,
+            Removable = 2,
+            Fixed = 3,
+            Remote = 4,
+            CDROM = 5,
+            RAMDisk = 6
+        }
+        [DllImport("user32.dll", EntryPoint = "SendMessage")]
+        public static extern int SendMessage(int hWnd, int Msg, int wParam, int lParam);
+
+        ArrayList aryAllDrive = new ArrayList();
+
+        public clsChangeSetting()
+        {
+            RegistryKey regKeyEx = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer\\eLock2 Icon Destination", false);
+
+            strCurrentDirectory = regKeyEx.GetValue("Destination").ToString();
+
+            strCurrentDirectory = strCurrentDirectory + "\\Monitor\\images\\DriveNotify_ICO\\";
+        }
+
+        private string strCurrentDirectory;
+
+        public void ChangeDriveIconAction(   ArrayList DriveLetter,
+                                             ArrayList DriveType,
+                                             int iCurHDSetting,
+                                             int iCurODDSetting,
+                                             int iCurFPYSetting,
+                                             int iCurNHDSetting)
+        {
+            string regURL = @"Microsoft\Windows\CurrentVersion\Explorer\DriveIcons";
+            String value = null;
+
+            regURL = @"Software\Microsoft\Windows\CurrentVersion\Explorer";
+            eLock2ChangeIcon = Registry.LocalMachine.OpenSubKey(regURL, true);
+
+            eLock2ChangeIcon.CreateSubKey("DriveIcons");
+            eLock2ChangeIcon.DeleteSubKeyTree("DriveIcons");
+            eLock2ChangeIcon.CreateSubKey("DriveIcons");
+            eLock2ChangeIcon.Close();
+            regURL = @"Microsoft\Windows\CurrentVersion\Explorer\DriveIcons";
+
+            eLock2ChangeIcon = Registry.LocalMachine.OpenSubKey(@"Software", true);
+
+            SetSysDefaultDriveIcon(iCurHDSetting,iCurODDSetting,iCurFPYSetting,iCurNHDSetting);
+
+            {
+                    //Reset all drives
+                    for (int i = 0; i < aryAllDrive.Count; i++)
+                    {
+                        value = regURL + "\\" + aryAllDrive[i].ToString() + @"\DefaultIcon";
+                        eLock2ChangeIcon.CreateSubKey(value);
+                        value = "Software\\" + value;
+                        RegistryKey tempRegKey2 = Registry.LocalMachine.OpenSubKey(value, true);
+                        tempRegKey2.SetValue(null, "");
+                    }
+
+                    //Change icon 
+                    for (int i = 0; i < DriveLetter.Count; i++)
+                    {
+                        value = regURL + "\\" + DriveLetter[i].ToString() + @"\DefaultIcon";
+                        eLock2ChangeIcon.CreateSubKey(value);
+                        value = "Software\\" + value;
+                        RegistryKey strregKey = Registry.LocalMachine.OpenSubKey(value, true);
+                        switch (DriveType[i].ToString())
+                        {
+                            case "1":       //This is a floppy.
+                                {
+                                    if (iCurFPYSetting == 0)
+                                    {
+                                        strregKey.SetValue(null, strCurrentDirectory + @"Floppy_Lock.ico");
+                                    }
+                                    else if (iCurFPYSetting == 1)
+                                    {
+                                        strregKey.SetValue(null, "");
+                                    }
+                                    else
+                                    {
+                                        strregKey.SetValue(null, strCurrentDirectory + @"Floppy_RDONLY.ico");
+                                    }
+                                    break;
+                                }
+                            case "2":       //This is a removable HD
+                                {
+                                    strregKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
+                                    if (!CheckAuthDrive(DriveLetter[i].ToString()))
+                                    {
+                                        if (iCurHDSetting == 0)
+                                        {
+                                            strregKey.SetValue(null, strCurrentDirectory + @"RHD_Lock.ico");
+                                        }
+                                        else if (iCurHDSetting == 1)
+                                        {
+                                            strregKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
+                                        }
+                                        else
+                                        {
+                                            strregKey.SetValue(null, strCurrentDirectory + @"RHD_RDONLY.ico");
+                                        }
+                                    }
+                                    else
+                                    {
+                                        strregKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
+                                    }
+                                    break;
+                                }
+                            case "3":       //This is a network disk drive
+                                {
+                                    if (iCurNHDSetting == 0)
+                                    {
+                                        strregKey.SetValue(null, strCurrentDirectory + @"NHD_Lock.ico");
+                                    }
+                                    else if (iCurNHDSetting == 1)
+                                    {
+                                        strregKey.SetValue(null, "");
+                                    }
+                                    else
+                                    {
+                                        strregKey.SetValue(null, strCurrentDirectory + @"NHD_RDONLY.ico");
+                                    }
+                                    break;
+                                }
+                            case "4":       //This is a optical drive
+                                {
+                                    if (iCurODDSetting == 0)
+                                    {
+                                        strregKey.SetValue(null, strCurrentDirectory + @"ODD_Lock.ico");
+                                    }
+                                    else if (iCurODDSetting == 1)
+                                    {
+                                        strregKey.SetValue(null, "");
+                                    }
+                                    else
+                                    {
+                                        strregKey.SetValue(null, strCurrentDirectory + @"ODD_RDONLY.ico");
+                                    }
+                                    break;
+                                }
+                        }
+                    }
+            }
+
+            BroadcastMSG();
+        }
+
+        public void SetSysDefaultDriveIcon(int iCurHDSetting,
+                                             int iCurODDSetting,
+                                             int iCurFPYSetting,
+                                             int iCurNHDSetting)
+        {
+            try
+            {
+                {
+                    //Reset Shell Icons
+                    {
+                        RegistryKey RegKeyShellIcon = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer", true);
+                        RegKeyShellIcon.DeleteSubKey("Shell Icons", false);
+                        RegKeyShellIcon.CreateSubKey("Shell Icons");
+                        RegKeyShellIcon.Close();
+
+                        RegistryKey SetShellIcons = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Shell Icons", true);
+
+                        if (iCurFPYSetting == 0)
+                        {
+                            SetShellIcons.SetValue("6", strCurrentDirectory + @"Floppy_Lock.ico");
+                        }
+                        else if (iCurFPYSetting == 1)
+                        {
+                            SetShellIcons.SetValue("6", "");
+                        }
+                        else
+                        {
+                            SetShellIcons.SetValue("6", strCurrentDirectory + @"Floppy_RDONLY.ico");
+                        }
+
+                        if (iCurHDSetting == 0)
+                        {
+                            SetShellIcons.SetValue("7", strCurrentDirectory + @"RHD_Lock.ico");
+                        }
+                        else if (iCurHDSetting == 1)
+                        {
+                            SetShellIcons.SetValue("7", "");
+                        }
+                        else
+                        {
+                            SetShellIcons.SetValue("7", strCurrentDirectory + @"RHD_RDONLY.ico");
+                        }
+
+                        if (iCurNHDSetting == 0)
+                        {
+                            SetShellIcons.SetValue("9", strCurrentDirectory + @"NHD_Lock.ico");
+                        }
+                        else if (iCurNHDSetting == 1)
+                        {
+                            SetShellIcons.SetValue("9", "");
+                        }
+                        else
+                        {
+                            SetShellIcons.SetValue("9", strCurrentDirectory + @"NHD_RDONLY.ico");
+                        }
+                        if (iCurODDSetting == 0)
+                        {
+                            SetShellIcons.SetValue("11", strCurrentDirectory + @"ODD_Lock.ico");
+                            SetShellIcons.SetValue("177", strCurrentDirectory + @"ODD_Lock.ico");
+                            SetShellIcons.SetValue("180", strCurrentDirectory + @"ODD_Lock.ico");
+                        }
+                        else if (iCurODDSetting == 1)
+                        {
+                            SetShellIcons.SetValue("11", "");
+                            SetShellIcons.SetValue("177", "");
+                            SetShellIcons.SetValue("180", "");
+                        }
+                        else
+                        {
+                            SetShellIcons.SetValue("11", strCurrentDirectory + @"ODD_RDONLY.ico");
+                            SetShellIcons.SetValue("177", strCurrentDirectory + @"ODD_RDONLY.ico");
+                            SetShellIcons.SetValue("180", strCurrentDirectory + @"ODD_RDONLY.ico");
+                        }
+                        SetShellIcons.Close();
+                    }
+
+                }
+            }
+            catch
+            { }
+        }
+
+        public void Change64BitsDriveIconAction(ArrayList DriveLetter,
+                                             ArrayList DriveType,
+                                             int iCurHDSetting,
+                                             int iCurODDSetting,
+                                             int iCurFPYSetting,
+                                             int iCurNHDSetting)
+        {
+            StreamWriter RegFile = null;
+            string RegPath = @"[HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\DriveIcons\";
+            string regURL = @"Microsoft\Windows\CurrentVersion\Explorer\DriveIcons";
+            string value = null;
+            
+            if (File.Exists("RegFor64Bits.reg"))
+            {
+                File.Delete("RegFor64Bits.reg");
+            }
+            RegFile = new StreamWriter("RegFor64Bits.reg");
+            RegFile.WriteLine("Windows Registry Editor Version 5.00");
+            for (int i = 0; i < aryAllDrive.Count; i++)
+            {
+                RegFile.WriteLine(RegPath + "\\" + aryAllDrive[i].ToString() + "]");        
+                RegFile.WriteLine(RegPath + "\\" + aryAllDrive[i].ToString() + @"\DefaultIcon]");
+                RegFile.WriteLine("@=\"\"");
+            }
+            //Change icon 
+            for (int i = 0; i < DriveLetter.Count; i++)
+            {
+                value = regURL + "\\" + DriveLetter[i].ToString() + @"\DefaultIcon";
+                eLock2ChangeIcon.CreateSubKey(value);
+                value = "Software\\" + value;
+                RegistryKey strregKey = Registry.LocalMachine.OpenSubKey(value, true);
+                switch (DriveType[i].ToString())
+                {
+                    case "1":       //This is a floppy.
+                        {
+                            if (iCurFPYSetting == 0)
+                            {
+                                strregKey.SetValue(null, strCurrentDirectory + @"Floppy_Lock.ico");
+                            }
+                            else if (iCurFPYSetting == 1)
+                            {
+                                strregKey.SetValue(null, "");
+                            }
+                            else
+                            {
+                                strregKey.SetValue(null, strCurrentDirectory + @"Floppy_RDONLY.ico");
+                            }
+                            break;
+                        }
+                    case "2":       //This is a removable HD
+                        {
+                            strregKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
+                            if (!CheckAuthDrive(DriveLetter[i].ToString()))
+                            {
+                                if (iCurHDSetting == 0)
+                                {
+                                    strregKey.SetValue(null, strCurrentDirectory + @"RHD_Lock.ico");
+                                }
+                                else if (iCurHDSetting == 1)
+                                {
+                                    strregKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
+                                }
+                                else
+                                {
+                                    strregKey.SetValue(null, strCurrentDirectory + @"RHD_RDONLY.ico");
+                                }
+                            }
+                            else
+                            {
+                                strregKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
+                            }
+                            break;
+                        }
+                    case "3":       //This is a network disk drive
+                        {
+                            if (iCurNHDSetting == 0)
+                            {
+                                strregKey.SetValue(null, strCurrentDirectory + @"NHD_Lock.ico");
+                            }
+                            else if (iCurNHDSetting == 1)
+                            {
+                                strregKey.SetValue(null, "");
+                            }
+                            else
+                            {
+                                strregKey.SetValue(null, strCurrentDirectory + @"NHD_RDONLY.ico");
+                            }
+                            break;
+                        }
+                    case "4":       //This is a optical drive
+                        {
+                            if (iCurODDSetting == 0)
+                            {
+                                strregKey.SetValue(null, strCurrentDirectory + @"ODD_Lock.ico");
+                            }
+                            else if (iCurODDSetting == 1)
+                            {
+                                strregKey.SetValue(null, "");
+                            }
+                            else
+                            {
+                                strregKey.SetValue(null, strCurrentDirectory + @"ODD_RDONLY.ico");
+                            }
+                            break;
+                        }
+                }
+            }
+            BroadcastMSG();
+        }
+        private bool CheckAuthDrive(string strDriveLetter)
+        {
+            try
+            {
+                bool bGetSPW = false;                
+                string strSPW;
+                string strSplitDelimiter = " ";
+                string newValue = null;
+                string checkDrivePath = null;
+
+                clsChangeSetting chSetting = new clsChangeSetting();
+
+                checkDrivePath = strDriveLetter + @":\alririo.txt";
+
+                if (File.Exists(checkDrivePath))
+                {                    
+                    StreamReader Sr = File.OpenText(checkDrivePath);
+                    strSPW = Sr.ReadLine();
+                    Sr.Close();
+                    long DiskCreatTime = File.GetCreationTime(checkDrivePath).ToFileTimeUtc();
+
+                    if (strSPW != null)
+                    {
+                        long tempPassword = 0;
+                        tempPassword = chSetting.GetPassword();
+
+                        foreach (string FileLine in strSPW.ToString().Split(strSplitDelimiter.ToCharArray()))
+                        {
+                            newValue = (Convert.ToInt64(FileLine) ^ (chSetting.GetSystemUUID())).ToString();
+                            if (newValue.Equals(tempPassword.ToString()))
+                                bGetSPW = true;
+                        }
+                    }
+                    return bGetSPW;
+                }
+                else
+                {
+                    return false;
+                }
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        public long GetPassword()
+        {
+            try
+            {
+                string readPW = null;
+                PasswordManager mPasswordManager = new PasswordManager();
+                long OverallPW = 0;
+                
+                ASCIIEncoding ascii = new ASCIIEncoding();
+                Byte[] encodedBytes = new Byte[4];
+                readPW = mPasswordManager.ReadPassword();
+                ascii.GetBytes(readPW.ToCharArray(), 0, 3, encodedBytes, 0);
+                if (encodedBytes.Length > 8)
+                {
+                    for (int i = 0; i < 8; i++)
+                    {
+                        OverallPW = OverallPW + encodedBytes[i] * (long)(Math.Pow(8, i));
+                    }
+                }
+                else
+                {
+                    for (int i = 0; i < 4; i++)
+                    {
+                        OverallPW = OverallPW + encodedBytes[i] * (long)(Math.Pow(8, i));
+                    }
+                }
+                return OverallPW;
+            }
+            catch
+            {
+                return 0;
+            }
+        }
+
+        public long GetSystemUUID()
+        {
+            try
+            {
+                int sizeArry = 0;
+                long retVal = 0;
+                byte[] b;
+                string SN = "FFFFFFFF";
+
+                ASCIIEncoding ascii = new ASCIIEncoding();
+
+                WqlObjectQuery wqlARPSystemProduct = new WqlObjectQuery("select * from Win32_ComputerSystemProduct");
+                ManagementObjectSearcher moSearcher2 = new ManagementObjectSearcher(wqlARPSystemProduct);
+
+                foreach (ManagementObject mo in moSearcher2.Get())
+                {
+                    if (mo["UUID"] != null)
+                    {
+                        SN = mo["UUID"].ToString();
+
+                        b = ascii.GetBytes(SN.ToCharArray());
+                        sizeArry = b.Length;
+                        if (sizeArry > 8)
+                        {
+                            for (int i = 0; i < 8; i++)
+                            {
+                                retVal = retVal + b[sizeArry - i - 1] * (long)(Math.Pow(8, i));
+                            }
+                        }
+                        else
+                        {
+                            for (int i = 0; i < b.Length; i++)
+                            {
+                                retVal = retVal + b[sizeArry - i - 1] * (long)(Math.Pow(8, i));
+                            }
+                        }
+                    }
+                    else
+                    {
+                        b = ascii.GetBytes(SN.ToCharArray());
+                        for (int i = 0; i < 8; i++)
+                        {
+                            retVal = retVal + b[i] * (long)(Math.Pow(8, i));
+                        }
+                    }
+                }
+
+                return retVal;
+            }
+            catch
+            {
+                return 0;
+            }
+        }
+
+        public void GetDriveInfo(ArrayList aryDriveLetter,ArrayList aryDriveType,ArrayList aryDriveTypeIndex)
+        {
+            try
+            {
+                int iTypeIndex = 0;
+                bool bInUnderKnow = false;
+                WqlObjectQuery wqlARPSystemProduct = new WqlObjectQuery("select * from Win32_LogicalDisk");
+                ManagementObjectSearcher moSearcher2 = new ManagementObjectSearcher(wqlARPSystemProduct);
+
+                aryDriveLetter.Clear();
+                aryDriveTypeIndex.Clear();
+                aryDriveType.Clear();
+
+                foreach (ManagementObject mo in moSearcher2.Get())
+                {
+                    bInUnderKnow = false;
+
+                    if (mo["DeviceID"] != null)
+                    {
+                        aryDriveLetter.Add(mo["DeviceID"].ToString().Remove(1, mo["DeviceID"].ToString().Length - 1));
+                    }
+
+                    if (mo["MediaType"] != null)
+                    {
+                        iTypeIndex = Convert.ToInt32(mo["MediaType"].ToString());
+                    }
+                    else
+                    {
+                        if ((mo["DeviceID"].ToString().Equals("A:")) || (mo["DeviceID"].ToString().Equals("B:")))
+                        {
+                            iTypeIndex = 5;
+                        }
+                        else
+                        {
+                            iTypeIndex = 11;
+                        }
+                    }
+                    if (mo["DriveType"].ToString().Equals("2"))
+                    {
+                        if (!((iTypeIndex == 0) || (iTypeIndex == 11) || (iTypeIndex == 12)))
+                        {
+                            aryDriveTypeIndex.Add("1");
+                            bInUnderKnow = true;
+                            aryDriveType.Add("Floppy");
+                        }
+                        else
+                        {
+                            aryDriveTypeIndex.Add("2");
+                            bInUnderKnow = true;
+                            aryDriveType.Add("Removable deisk drive");
+                        }
+                    }
+                    if (mo["DriveType"].ToString().Equals("4"))
+                    {
+                        aryDriveTypeIndex.Add("3");
+                        bInUnderKnow = true;
+                        aryDriveType.Add("Network disk drive");
+                    }
+                    if (mo["DriveType"].ToString().Equals("5"))
+                    {
+                        aryDriveTypeIndex.Add("4");
+                        bInUnderKnow = true;
+                        aryDriveType.Add("Optical disk drive");
+                    }
+                    if (!bInUnderKnow)
+                    {
+                        aryDriveTypeIndex.Add("0");
+                        aryDriveType.Add("Unknown");
+                    }
+
+                }
+            }
+            catch
+            { }
+        }
+
+        public void GetUSB1394Drive(ArrayList aryUSB1394Drive)
+        {
+            try
+            {
+                int iCounter1 = 0;
+                String strAntecedent = null;
+                String strDependent = null;
+                ArrayList aryDiskDrive = new ArrayList();
+
+                aryDiskDrive.Clear();
+                aryUSB1394Drive.Clear();
+
+                WqlObjectQuery wqlDiskDrive = new WqlObjectQuery("select * from Win32_DiskDrive where InterfaceType = \"1394\"");
+                ManagementObjectSearcher moDiskSearcher = new ManagementObjectSearcher(wqlDiskDrive);
+                foreach (ManagementObject mo in moDiskSearcher.Get())
+                {
+                    if (mo["Index"] != null)
+                    {
+                        aryDiskDrive.Add(mo["Index"].ToString());
+                    }
+                }
+                wqlDiskDrive = new WqlObjectQuery("select * from Win32_DiskDrive where InterfaceType = \"USB\"");
+                moDiskSearcher = new ManagementObjectSearcher(wqlDiskDrive);
+                foreach (ManagementObject mo in moDiskSearcher.Get())
+                {
+                    if (mo["Index"] != null)
+                    {
+                        aryDiskDrive.Add(mo["Index"].ToString());
+                    }
+                }
+
+                wqlDiskDrive = new WqlObjectQuery("select * from Win32_LogicalDiskToPartition");
+                moDiskSearcher = new ManagementObjectSearcher(wqlDiskDrive);
+                foreach (ManagementObject mo in moDiskSearcher.Get())
+                {
+                    if (mo["Antecedent"] != null)
+                    {
+                        strAntecedent = mo["Antecedent"].ToString();
+                        strAntecedent = strAntecedent.Substring(strAntecedent.IndexOf(",")-1, 1);
+                        iCounter1 = Convert.ToInt32(strAntecedent);
+
+                        for (int i = 0; i < aryDiskDrive.Count; i++)
+                        {
+                            if (Convert.ToInt32(aryDiskDrive[i].ToString()) == iCounter1)
+                            {
+                                strDependent = mo["Dependent"].ToString();
+                                strDependent = strDependent.Substring(strDependent.IndexOf("=") + 2, 1);
+                                aryUSB1394Drive.Add(strDependent);
+                            }
+                        }
+                    }
+                }
+
+                wqlDiskDrive = new WqlObjectQuery("select * from Win32_LogicalDisk");
+                moDiskSearcher = new ManagementObjectSearcher(wqlDiskDrive);
+                foreach (ManagementObject mo in moDiskSearcher.Get())
+                {
+                    if ((mo["DriveType"].ToString().Equals("3")) && (mo["FreeSpace"] == null))
+                    {
+                        aryUSB1394Drive.Add(mo["DeviceID"].ToString().Remove(1, mo["DeviceID"].ToString().Length - 1));
+                    }
+                }
+            }
+            catch
+            { }
+        }
+
+        [DllImport("ConfigSVC.dll")]
+        public static extern void ChangeDriveIcon();
+
+        [DllImport("ConfigSVC.dll")]
+        public static extern Boolean ConfigSVC(String strServiceName);
+
+        [DllImport("ConfigSVC.dll")]
+        public static extern void ConfigSVC2();
+
+        [DllImport("ConfigSVC.dll")]
+        public static extern Boolean CopyIconInfoRegFrom32To64();
+
+        [DllImport("ConfigSVC.dll")]
+        public static extern void FlushODDCache();
+
+        public void BroadcastMSG()
+        {
+            // send WM_DEVICECHANGE to window
+            WIN32.PostMessage(HWND_BROADCAST, WM_DEVICECHANGE, 0, 0);
+            // send WM_SETTINGCHANGE to window
+            WIN32.PostMessage(HWND_BROADCAST, WM_SETTINGCHANGE, SPI_SETNONCLIENTMETRICS, 0);
+        }
+
+        public void CallService(String strServiceName)
+        {
+            ConfigSVC(strServiceName);
+        }
+
+        public void CallService2()
+        {
+            System.Threading.Thread threadConfigSVC2_C = new System.Threading.Thread(new System.Threading.ThreadStart(ConfigSVC2));
+            threadConfigSVC2_C.Start();
+        }
+
+        [DllImport("kernel32.dll")]
+        public static extern DriveType GetDriveType([MarshalAs(UnmanagedType.LPStr)] string lpRootPathName);
+
+
+
+        public void GetDriveInfo_WIN32(ArrayList aryDriveLetter, ArrayList aryDriveType, ArrayList aryDriveTypeIndex)
+        {
+            try
+            {
+                const int MAX_DRIVE = 26;
+                int iStartIndex;
+                string strDriveLetter;
+                bool bInUnderKnow;
+
+                iStartIndex = iGetFixedDriveStartIndex();
+                for (int iDriveIndex = 0; iDriveIndex < MAX_DRIVE; iDriveIndex++)
+                {
+                    bInUnderKnow = false;
+                    strDriveLetter = Convert.ToChar(65 + iDriveIndex).ToString() + ":\\";
+                    DriveType dtDriveType = GetDriveType(strDriveLetter);
+                    aryDriveLetter.Add(Convert.ToChar(65 + iDriveIndex).ToString() + ":");
+
+                    if (dtDriveType.ToString().Equals("Removable"))
+                    {
+                        if (iDriveIndex < iStartIndex)
+                        {
+                            bInUnderKnow = true;
+                            aryDriveType.Add("Floppy");
+                            aryDriveTypeIndex.Add("1");                            
+                        }
+                        else
+                        {
+                            bInUnderKnow = true;
+                            aryDriveType.Add("Removable deisk drive");
+                            aryDriveTypeIndex.Add("2");
+                        }                        
+                    }
+                    else if (dtDriveType.ToString().Equals("Remote"))
+                    {
+                        bInUnderKnow = true;
+                        aryDriveType.Add("Network disk drive");
+                        aryDriveTypeIndex.Add("3");
+                    }
+                    else if (dtDriveType.ToString().Equals("CDROM"))
+                    {
+                        bInUnderKnow = true;
+                        aryDriveType.Add("Optical disk drive");
+                        aryDriveTypeIndex.Add("4");
+                    }
+                    if (!bInUnderKnow)
+                    {
+                        aryDriveTypeIndex.Add("0");
+                        aryDriveType.Add("Unknown");
+                    }
+                }
+            }
+            catch
+            { }
+        }
+
+        public int CheckDriveType_WIN32(string strDriveLetter)
+        {
+            try
+            {
+                int iReValue = 0;
+                int iStartIndex = 0;
+                bool bInUnderKnow = false;
+
+                char[] chDriveLetter = strDriveLetter.ToCharArray();
+                iStartIndex = iGetFixedDriveStartIndex();
+
+                bInUnderKnow = false;
+                strDriveLetter = strDriveLetter + ":\\";
+                DriveType dtDriveType = GetDriveType(strDriveLetter);
+
+                if (dtDriveType.ToString().Equals("Removable"))
+                {
+                    if (Convert.ToInt32(chDriveLetter[0]) < (iStartIndex + 65))
+                    {
+                        bInUnderKnow = true;
+                        iReValue = 1;
+                    }
+                    else
+                    {
+                        bInUnderKnow = true;
+                        iReValue = 2;
+                    }
+                }
+                else if (dtDriveType.ToString().Equals("Remote"))
+                {
+                    bInUnderKnow = true;
+                    iReValue = 3;
+                }
+                else if (dtDriveType.ToString().Equals("CDROM"))
+                {
+                    bInUnderKnow = true;
+                    iReValue = 4;
+                }
+                if (!bInUnderKnow)
+                {
+                    iReValue = 0;
+                }
+                return iReValue;
+            }
+            catch
+            {
+                return 0;
+            }
+        }
+
+        public int iGetFixedDriveStartIndex()
+        {
+            const int MAX_DRIVE = 26;
+            string strDriveLetter;
+            for (int iDriveIndex = 0; iDriveIndex < MAX_DRIVE; iDriveIndex++)
+            {
+                strDriveLetter = Convert.ToChar(65 + iDriveIndex).ToString() + ":\\";
+                DriveType dtDriveType = GetDriveType(strDriveLetter);
+                if (dtDriveType.ToString().Equals("Fixed"))
+                {
+                    return iDriveIndex;
+                }
+            }
+            return 0;
+        }
+
+        public void cCopyIconInfoRegFrom32To64()
+        {
+            CopyIconInfoRegFrom32To64();
+        }
+
+        public void cConfigFlushODDCache()
+        {
+            try
+            {
+                // create ODD list key
+                RegistryKey regkey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\alririo\\Alririo eLock Management", true);
+                regkey.CreateSubKey("ODDLIST");
+                regkey.Close();
+
+                regkey = Registry.LocalMachine.OpenSubKey("SOFTWARE\\alririo\\Alririo eLock Management\\ODDLIST", true);
+
+                try
+                {
+                    const int MAX_DRIVE = 26;
+                    string strDriveLetter;
+
+                    for (int iDriveIndex = 0; iDriveIndex < MAX_DRIVE; iDriveIndex++)
+                    {
+                        strDriveLetter = Convert.ToChar(65 + iDriveIndex).ToString() + ":\\";
+                        DriveType dtDriveType = GetDriveType(strDriveLetter);
+
+                        if (dtDriveType.ToString().Equals("CDROM"))
+                        {
+                            // insert ODD
+                            regkey.SetValue(Convert.ToChar(65 + iDriveIndex) + ":", "");
+                        }
+                    }
+                }
+                catch
+                {
+                }
+
+               
+                // flush ODD cache
+                System.Threading.Thread threadFlushODDCache_C = new System.Threading.Thread(new System.Threading.ThreadStart(FlushODDCache));
+                threadFlushODDCache_C.Start();
+            }
+            catch
+            { }
+        }
+    }
+}
