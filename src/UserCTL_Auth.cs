@@ -8,14 +8,14 @@ using System.Management;
 using System.Runtime.InteropServices;
 using System.Text;
 using System.IO;
-using Acer.Empowering.Shared.UI;
-using Acer.Empowering.Framework.PasswordSetting;
-using Acer.Empowering.Windows.Forms;
+using Alririo.Empowering.Shared.UI;
+using Alririo.Empowering.Framework.PasswordSetting;
+using Alririo.Empowering.Windows.Forms;
 using eLock;
 
 namespace eLock
 {
-    public class UserCTL_Auth : Acer.Empowering.Windows.Forms.UserControl
+    public class UserCTL_Auth : Alririo.Empowering.Windows.Forms.UserControl
     {
         #region "Define Data Type"
         [DllImport("awcomm.dll", EntryPoint = "fnIsManaged", CallingConvention = CallingConvention.StdCall)]
@@ -67,21 +67,21 @@ namespace eLock
         #region "Definetion"
 
         private System.ComponentModel.IContainer components;
-        private Acer.Empowering.Windows.Forms.Label label_Auth_Desp1;
-        private Acer.Empowering.Windows.Forms.Label label_Auth_Desp2;
-        private Acer.Empowering.Windows.Forms.Label label_Auth_Desp4;
-        private Acer.Empowering.Windows.Forms.Label label_Auth_Desp3;
-        private Acer.Empowering.Windows.Forms.Label label_Auth_Desp5;
-        private Acer.Empowering.Windows.Forms.ListView listView_DevList;
-        private Acer.Empowering.Windows.Forms.Button btn_Auth;
-        private Acer.Empowering.Windows.Forms.Button btn_Disable;
+        private Alririo.Empowering.Windows.Forms.Label label_Auth_Desp1;
+        private Alririo.Empowering.Windows.Forms.Label label_Auth_Desp2;
+        private Alririo.Empowering.Windows.Forms.Label label_Auth_Desp4;
+        private Alririo.Empowering.Windows.Forms.Label label_Auth_Desp3;
+        private Alririo.Empowering.Windows.Forms.Label label_Auth_Desp5;
+        private Alririo.Empowering.Windows.Forms.ListView listView_DevList;
+        private Alririo.Empowering.Windows.Forms.Button btn_Auth;
+        private Alririo.Empowering.Windows.Forms.Button btn_Disable;
         private System.Windows.Forms.ImageList imgList_ListView;
         private System.Windows.Forms.ColumnHeader Status;
         private System.Windows.Forms.ColumnHeader columnHeader1;
         private System.Windows.Forms.ColumnHeader columnHeader2;
-        private Acer.Empowering.Windows.Forms.Label label1;
-        private Acer.Empowering.Windows.Forms.Label label2;
-        private Acer.Empowering.Windows.Forms.Label label3;
+        private Alririo.Empowering.Windows.Forms.Label label1;
+        private Alririo.Empowering.Windows.Forms.Label label2;
+        private Alririo.Empowering.Windows.Forms.Label label3;
 
         // For instance
         clsRegistry instClsRegistry = new clsRegistry();
@@ -140,21 +140,21 @@ namespace eLock
         {
             this.components = new System.ComponentModel.Container();
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof (UserCTL_Auth));
-            this.label_Auth_Desp1 = new Acer.Empowering.Windows.Forms.Label();
-            this.label_Auth_Desp2 = new Acer.Empowering.Windows.Forms.Label();
-            this.listView_DevList = new Acer.Empowering.Windows.Forms.ListView();
+            this.label_Auth_Desp1 = new Alririo.Empowering.Windows.Forms.Label();
+            this.label_Auth_Desp2 = new Alririo.Empowering.Windows.Forms.Label();
+            this.listView_DevList = new Alririo.Empowering.Windows.Forms.ListView();
             this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
             this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
             this.Status = new System.Windows.Forms.ColumnHeader();
-            this.label_Auth_Desp4 = new Acer.Empowering.Windows.Forms.Label();
-            this.label_Auth_Desp3 = new Acer.Empowering.Windows.Forms.Label();
-            this.label_Auth_Desp5 = new Acer.Empowering.Windows.Forms.Label();
-            this.btn_Auth = new Acer.Empowering.Windows.Forms.Button();
-            this.btn_Disable = new Acer.Empowering.Windows.Forms.Button();
+            this.label_Auth_Desp4 = new Alririo.Empowering.Windows.Forms.Label();
+            this.label_Auth_Desp3 = new Alririo.Empowering.Windows.Forms.Label();
+            this.label_Auth_Desp5 = new Alririo.Empowering.Windows.Forms.Label();
+            this.btn_Auth = new Alririo.Empowering.Windows.Forms.Button();
+            this.btn_Disable = new Alririo.Empowering.Windows.Forms.Button();
             this.imgList_ListView = new System.Windows.Forms.ImageList(this.components);
-            this.label1 = new Acer.Empowering.Windows.Forms.Label();
-            this.label2 = new Acer.Empowering.Windows.Forms.Label();
-            this.label3 = new Acer.Empowering.Windows.Forms.Label();
+            this.label1 = new Alririo.Empowering.Windows.Forms.Label();
+            this.label2 = new Alririo.Empowering.Windows.Forms.Label();
+            this.label3 = new Alririo.Empowering.Windows.Forms.Label();
             this.SuspendLayout();
             // 
             // label_Auth_Desp1
@@ -608,7 +608,7 @@ namespace eLock
                                 if (queryObj1["DriveType"].ToString().Equals("2") && (iMediaType == 0) | (iMediaType == 11) | (iMediaType == 12) && queryObj1["FreeSpace"] != null && (Convert.ToInt64(queryObj1["FreeSpace"].ToString()) > 0))
 								{
 									aryDriveList.Add(queryObj1["DeviceID"].ToString());
-									string strAcerFile = queryObj1["DeviceID"].ToString() + "\\acer.txt";
+									string strAcerFile = queryObj1["DeviceID"].ToString() + "\\alririo.txt";
 									if (File.Exists(strAcerFile))
 									{
 										//Verify if media is Authorized media
@@ -657,7 +657,7 @@ namespace eLock
 								}
 								if (bolarydriveexist == false)
 								{
-									string strAcerFile = aryUSB1394Drive[i].ToString() + "\\acer.txt";
+									string strAcerFile = aryUSB1394Drive[i].ToString() + "\\alririo.txt";
 									if (File.Exists(strAcerFile))
 									{
 										//Verify if media is Authorized media
@@ -838,7 +838,7 @@ namespace eLock
 				string strAcerFile = null;
 				string strLine = null;
 				strDevID = ((ArrayList)listView_DevList.FocusedItem.Tag)[1].ToString();
-				strAcerFile = strDevID + "\\acer.txt";
+				strAcerFile = strDevID + "\\alririo.txt";
 				GetTimeZoneInformation(out TimeZone);
             
 				if (File.Exists(strAcerFile))
@@ -903,7 +903,7 @@ namespace eLock
 				strDevID = null;
 				strAcerFile = null;
 				strDevID = ((ArrayList)listView_DevList.FocusedItem.Tag)[1].ToString();
-				strAcerFile = strDevID + "\\acer.txt";
+				strAcerFile = strDevID + "\\alririo.txt";
 				if (File.Exists(strAcerFile))
 				{
 					string strSep = " ";
@@ -959,7 +959,7 @@ namespace eLock
 				string strDevIDFail = null;
 				string strAcerFileFail= null;
 				strDevIDFail = ((ArrayList)listView_DevList.FocusedItem.Tag)[1].ToString();
-				strAcerFileFail = strDevIDFail + "\\acer.txt";
+				strAcerFileFail = strDevIDFail + "\\alririo.txt";
 				if (File.Exists(strAcerFileFail))
 				{
 					File.Delete(strAcerFileFail);

@@ -27,6 +27,7 @@ namespace eLock
 
 		private Container components = null;
 		public event EventHandler OnDeviceChangeUpdate;
+		public event EventHandler ValueChanged;
 		const int WM_DEVICECHANGE = 0x219;
 		const int WM_SETTINGCHANGE = 0x001A;
 		const int SPI_SETNONCLIENTMETRICS = 0x002A;

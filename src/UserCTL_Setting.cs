@@ -4,15 +4,16 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Acer.Empowering.WIN32;
-using Acer.Empowering.Framework.Interface;
+using Alririo.Empowering;
+using Alririo.Empowering.Framework.Interface;
 using System.Runtime.InteropServices;
-using Acer.Empowering.Framework.PasswordSetting;
+using Alririo.Empowering.Framework.PasswordSetting;
 using System.Security.AccessControl;
+using LockCommon;
 
 namespace eLock
 {
-    public class UserCTL_Setting : Acer.Empowering.Windows.Forms.UserControl
+    public class UserCTL_Setting : Alririo.Empowering.Windows.Forms.UserControl
     {
         [DllImport("user32.dll")]
         public static extern bool RegisterHotKey(System.IntPtr hWnd, int id, int fsModifiers, int vlc);
@@ -22,11 +23,11 @@ namespace eLock
         [DllImport("awcomm.dll")]
         public static extern int fnIsManaged();
 
-        private Acer.Empowering.Windows.Forms.Label label_Exp_Desp1;
-        private Acer.Empowering.Windows.Forms.Label label_Exp_Desp2;
-        private Acer.Empowering.Windows.Forms.Label label_Exp_Desp4;
-        private Acer.Empowering.Windows.Forms.CheckBox checkBox_SetAutoLock;
-        private Acer.Empowering.Windows.Forms.Label label_Exp_Desp6;
+        private Alririo.Empowering.Windows.Forms.Label label_Exp_Desp1;
+        private Alririo.Empowering.Windows.Forms.Label label_Exp_Desp2;
+        private Alririo.Empowering.Windows.Forms.Label label_Exp_Desp4;
+        private Alririo.Empowering.Windows.Forms.CheckBox checkBox_SetAutoLock;
+        private Alririo.Empowering.Windows.Forms.Label label_Exp_Desp6;
 
         private System.ComponentModel.Container components = null;
         private bool bSetNewHotKey = true;
@@ -34,15 +35,15 @@ namespace eLock
         private bool bAutoLockChange = false;
         private bool bHotKeyChange = false;
         private string strAutoLockMins;
-        private Acer.Empowering.Windows.Forms.TextBox txtBox_NewHotKey;
+        private Alririo.Empowering.Windows.Forms.TextBox txtBox_NewHotKey;
         private int HotKeyModifiers = 0;
         private int HotKeyData = 0;
         private clsRegistry instRegistry = new clsRegistry();
         private string strHotkeyOrig = null;
-        private Acer.Empowering.Windows.Forms.NumericUpDown numericUpDown_AutoLock;
-        private Acer.Empowering.Windows.Forms.PictureBox picBox_SpLin;
-        private Acer.Empowering.Windows.Forms.PictureBox pictureBox1;
-        private Acer.Empowering.Windows.Forms.Label label_Wait;
+        private Alririo.Empowering.Windows.Forms.NumericUpDown numericUpDown_AutoLock;
+        private Alririo.Empowering.Windows.Forms.PictureBox picBox_SpLin;
+        private Alririo.Empowering.Windows.Forms.PictureBox pictureBox1;
+        private Alririo.Empowering.Windows.Forms.Label label_Wait;
         private int eLock2MonitorWnd;
 
         public UserCTL_Setting()
@@ -66,10 +67,10 @@ namespace eLock
                     // The Hotkey and AutoLock subkeys are created first, so the writable
                     // OpenSubKey calls below find them on a first run.
                     RegistryKey acSubkey = Registry.LocalMachine.OpenSubKey("Software", true);
-                    acSubkey.CreateSubKey(@"acer\Acer eLock Management\Express\Hotkey");
-                    acSubkey.CreateSubKey(@"acer\Acer eLock Management\Express\AutoLock");
-                    RegistryKey AutoLockSubkey = Registry.LocalMachine.OpenSubKey(@"Software\acer\Acer eLock Management\Express\AutoLock", true);
-                    RegistryKey HotkeySubkey = Registry.LocalMachine.OpenSubKey(@"Software\acer\Acer eLock Management\Express\Hotkey", true);
+                    acSubkey.CreateSubKey(@"alririo\Alririo eLock Management\Express\Hotkey");
+                    acSubkey.CreateSubKey(@"alririo\Alririo eLock Management\Express\AutoLock");
+                    RegistryKey AutoLockSubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\AutoLock", true);
+                    RegistryKey HotkeySubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
                     
                     //load HotKey from registry
                     if (HotkeySubkey.GetValue("HotKeyValue") == null)
@@ -139,16 +140,16 @@ namespace eLock
         private void InitializeComponent()
         {
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(UserCTL_Setting));
-            this.label_Exp_Desp1 = new Acer.Empowering.Windows.Forms.Label();
-            this.label_Exp_Desp2 = new Acer.Empowering.Windows.Forms.Label();
-            this.txtBox_NewHotKey = new Acer.Empowering.Windows.Forms.TextBox();
-            this.label_Exp_Desp4 = new Acer.Empowering.Windows.Forms.Label();
-            this.checkBox_SetAutoLock = new Acer.Empowering.Windows.Forms.CheckBox();
-            this.label_Exp_Desp6 = new Acer.Empowering.Windows.Forms.Label();
-            this.numericUpDown_AutoLock = new Acer.Empowering.Windows.Forms.NumericUpDown();
-            this.picBox_SpLin = new Acer.Empowering.Windows.Forms.PictureBox();
-            this.label_Wait = new Acer.Empowering.Windows.Forms.Label();
-            this.pictureBox1 = new Acer.Empowering.Windows.Forms.PictureBox();
+            this.label_Exp_Desp1 = new Alririo.Empowering.Windows.Forms.Label();
+            this.label_Exp_Desp2 = new Alririo.Empowering.Windows.Forms.Label();
+            this.txtBox_NewHotKey = new Alririo.Empowering.Windows.Forms.TextBox();
+            this.label_Exp_Desp4 = new Alririo.Empowering.Windows.Forms.Label();
+            this.checkBox_SetAutoLock = new Alririo.Empowering.Windows.Forms.CheckBox();
+            this.label_Exp_Desp6 = new Alririo.Empowering.Windows.Forms.Label();
+            this.numericUpDown_AutoLock = new Alririo.Empowering.Windows.Forms.NumericUpDown();
+            this.picBox_SpLin = new Alririo.Empowering.Windows.Forms.PictureBox();
+            this.label_Wait = new Alririo.Empowering.Windows.Forms.Label();
+            this.pictureBox1 = new Alririo.Empowering.Windows.Forms.PictureBox();
             this.SuspendLayout();
             // 
             // label_Exp_Desp1
@@ -458,7 +459,7 @@ namespace eLock
                 
                     // In managed mode the express hotkey is blanked and the monitor notified, the
                     // same as a user clearing it.
-                    RegistryKey HotkeySubkey = Registry.LocalMachine.OpenSubKey(@"Software\acer\Acer eLock Management\Express\Hotkey", true);
+                    RegistryKey HotkeySubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
                     HotkeySubkey.SetValue("HotKeyData", "");
 				    HotkeySubkey.SetValue("HotKeyModifiers", "");
 				    HotkeySubkey.SetValue("HotKeyValue", "");
@@ -484,7 +485,7 @@ namespace eLock
             numericUpDown_AutoLock.Enabled = false;
             // Opens the key without creating it; the constructor creates the subkeys only on the
             // unmanaged, administrator path.
-            RegistryKey AutoLockSubkey = Registry.LocalMachine.OpenSubKey(@"Software\acer\Acer eLock Management\Express\AutoLock", true);
+            RegistryKey AutoLockSubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\AutoLock", true);
             AutoLockSubkey.SetValue("AutoLockState", 0);
         }
         
@@ -514,7 +515,7 @@ namespace eLock
             // emptied and the monitor is notified.
             if (e.KeyValue == 46 || e.KeyValue == 8)// "delete", "backspace" 
             {
-                RegistryKey HotkeySubkey1 = Registry.LocalMachine.OpenSubKey(@"Software\acer\Acer eLock Management\Express\Hotkey", true);
+                RegistryKey HotkeySubkey1 = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
                 HotkeySubkey1.SetValue("HotKeyData", "");
                 HotkeySubkey1.SetValue("HotKeyModifiers", "");
                 HotkeySubkey1.SetValue("HotKeyValue", "");
@@ -536,7 +537,7 @@ namespace eLock
                     // hotkey instead of recording a combination.
                     if (e.KeyValue == 17 || e.KeyValue == 16 || e.KeyValue == 0xA4 || e.KeyValue == 0xA5 || e.KeyValue == 0xA3 || e.KeyValue == 0xA1)
                     {
-                        RegistryKey HotkeySubkey1 = Registry.LocalMachine.OpenSubKey(@"Software\acer\Acer eLock Management\Express\Hotkey", true);
+                        RegistryKey HotkeySubkey1 = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
                         HotkeySubkey1.SetValue("HotKeyData", "");
                         HotkeySubkey1.SetValue("HotKeyModifiers", "");
                         HotkeySubkey1.SetValue("HotKeyValue", "");
@@ -597,7 +598,7 @@ namespace eLock
                             bSetNewHotKey = false;
 
                             //set registry
-                            RegistryKey HotkeySubkey1 = Registry.LocalMachine.OpenSubKey(@"Software\acer\Acer eLock Management\Express\Hotkey", true);
+                            RegistryKey HotkeySubkey1 = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
                             // HotKeyData and HotKeyModifiers are stored as strings, and
                             // HotKeyValue keeps the display text that the constructor reloads into
                             // the box.
@@ -640,7 +641,7 @@ namespace eLock
         {
             // AutoLockState is stored as a DWORD 1 or 0, while AutoLockTimer is stored as a
             // string.
-            RegistryKey AutoLockSubkey = Registry.LocalMachine.OpenSubKey(@"Software\acer\Acer eLock Management\Express\AutoLock", true);
+            RegistryKey AutoLockSubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\AutoLock", true);
             bAutoLockChange = true;
             if (this.checkBox_SetAutoLock.Checked)
                 AutoLockSubkey.SetValue("AutoLockState", 1);
@@ -661,7 +662,7 @@ namespace eLock
         /// Set auto lock timer
         /// </summary>
         public void SetAutoLockTimer() {
-            RegistryKey AutoLockSubkey = Registry.LocalMachine.OpenSubKey(@"Software\acer\Acer eLock Management\Express\AutoLock", true);
+            RegistryKey AutoLockSubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\AutoLock", true);
             AutoLockSubkey.SetValue("AutoLockTimer", numericUpDown_AutoLock.Value.ToString());
             WIN32.SendMessage(WIN32.FindWindow(null, "eLock2Monitor"), WM_ELOCKWNDMSG, 0x13, 0);
             AutoLockSubkey.Close();
