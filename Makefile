@@ -18,7 +18,7 @@ stubs/native/bin/lib%.so: stubs/native/%.c
 
 test: build
 	export MONO_REGISTRY_PATH=$$(mktemp -d) WMI_REPOSITORY=$(CURDIR)/stubs/wmi.xml && cd $$(mktemp -d) && \
-	$(XVFB) mono $(XUNIT) $(CURDIR)/tests/bin/Debug/net48/eLock.Tests.dll -parallel none
+	$(XVFB) mono $(XUNIT) $(CURDIR)/tests/bin/Debug/net48/eLock.Tests.dll -parallel none -noshadow
 
 run/registry:
 	mkdir -p run

@@ -513,7 +513,7 @@ namespace eLock
 
             // Delete and Backspace clear the hotkey: all three values are blanked, the box is
             // emptied and the monitor is notified.
-            if (e.KeyValue == 46 || e.KeyValue == 8)// "delete", "backspace" 
+            if ((int)e.KeyCode == 46 || (int)e.KeyCode == 8)// "delete", "backspace" 
             {
                 RegistryKey HotkeySubkey1 = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
                 HotkeySubkey1.SetValue("HotKeyData", "");
@@ -535,7 +535,7 @@ namespace eLock
                     // Releasing a bare modifier key (these are the Windows virtual-key codes for
                     // Ctrl, Shift and the left/right Alt, Ctrl and Shift keys) clears the stored
                     // hotkey instead of recording a combination.
-                    if (e.KeyValue == 17 || e.KeyValue == 16 || e.KeyValue == 0xA4 || e.KeyValue == 0xA5 || e.KeyValue == 0xA3 || e.KeyValue == 0xA1)
+                    if ((int)e.KeyCode == 17 || (int)e.KeyCode == 16 || (int)e.KeyCode == 0xA4 || (int)e.KeyCode == 0xA5 || (int)e.KeyCode == 0xA3 || (int)e.KeyCode == 0xA1)
                     {
                         RegistryKey HotkeySubkey1 = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
                         HotkeySubkey1.SetValue("HotKeyData", "");
@@ -591,7 +591,7 @@ namespace eLock
                             else
                                 strHotKey = arrStr[0];
                                 
-                            HotKeyData = e.KeyValue;
+                            HotKeyData = (int)e.KeyCode;
                             txtBox_NewHotKey.Text = strHotKey;
                             // Cleared so that further KeyUp events from the same press are ignored
                             // until the next KeyDown sets it again.
@@ -649,7 +649,7 @@ namespace eLock
                 AutoLockSubkey.SetValue("AutoLockState", 0);
             // The monitor is notified after the new state is written.
             WIN32.SendMessage(WIN32.FindWindow(null, "eLock2Monitor"), WM_ELOCKWNDMSG, 0x13, 0);
-            AutoLockSubkey.Close();
+            AutoLockSubkey.Flush();
             return;
         }
         //set auto lock timer
@@ -665,7 +665,7 @@ namespace eLock
             RegistryKey AutoLockSubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\AutoLock", true);
             AutoLockSubkey.SetValue("AutoLockTimer", numericUpDown_AutoLock.Value.ToString());
             WIN32.SendMessage(WIN32.FindWindow(null, "eLock2Monitor"), WM_ELOCKWNDMSG, 0x13, 0);
-            AutoLockSubkey.Close();
+            AutoLockSubkey.Flush();
         }
         #endregion
 

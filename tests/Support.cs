@@ -2,6 +2,7 @@
 // the way a user answers them, and window messages delivered to a control's WndProc.
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using Microsoft.Win32;
@@ -23,6 +24,8 @@ namespace eLock.Tests
         public static void SeedRegistry()
         {
             Assert.NotNull(Environment.GetEnvironmentVariable("MONO_REGISTRY_PATH"));
+            foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
+                open.Dispose();
             RegistryKey software = Registry.LocalMachine.CreateSubKey("Software");
             software.DeleteSubKeyTree("alririo", false);
             software.DeleteSubKeyTree(@"Microsoft\Windows\CurrentVersion\Explorer", false);

@@ -10,8 +10,23 @@ using System.Windows.Forms;
 
 namespace Alririo.Empowering.Windows.Forms
 {
+    /// <summary>
+    /// On Windows a control raises Disposed while it can still give a handle, so a handler may show
+    /// a dialog owned by it; Mono marks the control disposed first. This page base raises its
+    /// Disposed before Mono's dispose, once.
+    /// </summary>
     public class UserControl : System.Windows.Forms.UserControl
     {
+        public new event EventHandler Disposed;
+
+        protected override void Dispose(bool disposing)
+        {
+            EventHandler handler = Disposed;
+            Disposed = null;
+            if (disposing && handler != null)
+                handler(this, EventArgs.Empty);
+            base.Dispose(disposing);
+        }
     }
 
     public class Label : System.Windows.Forms.Label

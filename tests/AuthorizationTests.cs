@@ -1,0 +1,59 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace eLock.Tests
+{
+    public class AuthorizationTests
+    {
+        private readonly UserCTL_Auth view;
+        private readonly ListView drives;
+
+        public AuthorizationTests()
+        {
+            Support.SeedRegistry();
+            Form form = new Form();
+            view = new UserCTL_Auth { Visible = false };
+            form.Controls.Add(view);
+            form.Show();
+            drives = Support.Find<ListView>(view, "listView_DevList");
+        }
+
+        private void Select(string button)
+        {
+            drives.FocusedItem = drives.Items[0];
+            drives.Items[0].Selected = true;
+            Support.Find<Button>(view, button).PerformClick();
+        }
+
+        [Fact]
+        public void AuthorizeWritesThisMachinesKeyAndDisableRemovesIt()
+        {
+            view.Visible = true;
+            Assert.Equal(new[] { "Removable disk(E:)" }, drives.Items.Cast<ListViewItem>().Select(i => i.Text));
+            Assert.Equal("Unauthorized", drives.Items[0].SubItems[1].Text);
+
+            Select("btn_Auth");
+            clsChangeSetting setting = new clsChangeSetting();
+            Assert.Equal((setting.GetPassword() ^ setting.GetSystemUUID()).ToString(), File.ReadAllText(Support.MediaKeyFile).Trim());
+            Assert.Equal("Authorized", drives.Items[0].SubItems[1].Text);
+
+            view.Visible = false;
+            view.Visible = true;
+            Assert.Equal("Authorized", drives.Items[0].SubItems[1].Text);
+
+            Select("btn_Disable");
+            Assert.Equal("Unauthorized", drives.Items[0].SubItems[1].Text);
+            Assert.False(File.Exists(Support.MediaKeyFile));
+        }
+
+        [Fact]
+        public void ListsNoDriveWhileRemovableDisksAreNotUnlocked()
+        {
+            Support.SetValue(@"\DeviceSetting\Filesystem", "HardDrive", 2);
+            view.Visible = true;
+            Assert.Empty(drives.Items);
+        }
+    }
+}
