@@ -38,6 +38,7 @@ namespace eLock
             this.txtBox_Password.PasswordChar = '*';
             this.txtBox_Password.Size = new System.Drawing.Size(260, 20);
             this.txtBox_Password.TabIndex = 0;
+            this.btn_OK.ForeColor = System.Drawing.Color.White;
             this.btn_OK.Location = new System.Drawing.Point(116, 68);
             this.btn_OK.Name = "btn_OK";
             this.btn_OK.Size = new System.Drawing.Size(75, 24);
@@ -45,6 +46,7 @@ namespace eLock
             this.btn_OK.Text = resources.GetString("btn_OK.Text");
             this.btn_OK.Click += new System.EventHandler(this.btn_OK_Click);
             this.btn_Cancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btn_Cancel.ForeColor = System.Drawing.Color.White;
             this.btn_Cancel.Location = new System.Drawing.Point(197, 68);
             this.btn_Cancel.Name = "btn_Cancel";
             this.btn_Cancel.Size = new System.Drawing.Size(75, 24);

@@ -40,8 +40,23 @@ namespace Alririo.Empowering.Windows.Forms
     {
     }
 
+    /// <summary>
+    /// The framework's button draws its text on a dark skin of its own, whatever BackColor it is
+    /// given; here the skin is a plain dark colour.
+    /// </summary>
     public class Button : System.Windows.Forms.Button
     {
+        public Button()
+        {
+            base.BackColor = Color.FromArgb(3, 62, 104);
+        }
+
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set { }
+        }
+
         public TextRenderingHint TextRendering { get; set; }
         public Color DisableTextColor { get; set; }
         public bool AutoResizeWithText { get; set; }
