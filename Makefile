@@ -1,9 +1,11 @@
 # build: eLock.dll with the stand-ins beside it; test: the xunit tests under xvfb-run;
-# start: the host example with the stand-ins, run from the folder run/ (see README.md).
+# start: the host example with the stand-ins, run from the folder run/ (see README.md);
+# RUN_AS=user starts it as that user.
 OUT := src/bin/Debug/net48
 NATIVE := $(patsubst stubs/native/%.c,stubs/native/bin/lib%.so,$(wildcard stubs/native/*.c))
 XUNIT := $(HOME)/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe
 XVFB := $(if $(DISPLAY),,xvfb-run -a)
+AS_USER := $(if $(RUN_AS),runuser -u $(RUN_AS) --,)
 
 .PHONY: build test start
 
@@ -25,5 +27,6 @@ run/registry:
 	cp -r stubs/registry run/registry
 
 start: build run/registry
-	cd run && MONO_REGISTRY_PATH=$(CURDIR)/run/registry WMI_REPOSITORY=$(CURDIR)/stubs/wmi.xml \
+	chmod -R a+rwX run
+	cd run && $(AS_USER) env MONO_REGISTRY_PATH=$(CURDIR)/run/registry WMI_REPOSITORY=$(CURDIR)/stubs/wmi.xml \
 	$(XVFB) mono $(CURDIR)/example/bin/Debug/net48/Host.exe
