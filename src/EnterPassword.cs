@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Alririo.Empowering.Framework.PasswordSetting;
-using Alririo.Empowering.Windows.Forms;
 
 namespace eLock
 {

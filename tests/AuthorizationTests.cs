@@ -1,3 +1,4 @@
+using System.Collections;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -38,6 +39,8 @@ namespace eLock.Tests
             clsChangeSetting setting = new clsChangeSetting();
             Assert.Equal((setting.GetPassword() ^ setting.GetSystemUUID()).ToString(), File.ReadAllText(Support.MediaKeyFile).Trim());
             Assert.Equal("Authorized", drives.Items[0].SubItems[1].Text);
+            setting.ChangeDriveIconAction(new ArrayList { "E" }, new ArrayList { "2" }, 0, 1, 1, 1);
+            Assert.Equal(@"%SystemRoot%\System32\SHELL32.dll,8", Support.GetValue(@"Software\Microsoft\Windows\CurrentVersion\Explorer\DriveIcons\E\DefaultIcon", ""));
 
             view.Visible = false;
             view.Visible = true;

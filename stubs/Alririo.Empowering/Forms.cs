@@ -146,13 +146,7 @@ namespace Alririo.Empowering.Windows.Forms
             MaximizeBox = false;
             MinimizeBox = false;
             m_btnClose.Visible = m_btnMin.Visible = m_btnHelp.Visible = false;
-            m_btnClose.Click += new EventHandler(m_btnClose_Click);
             Controls.AddRange(new Control[] { m_btnClose, m_btnMin, m_btnHelp });
-        }
-
-        private void m_btnClose_Click(object sender, EventArgs e)
-        {
-            Close();
         }
     }
 
