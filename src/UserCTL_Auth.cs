@@ -909,7 +909,7 @@ namespace eLock
 					string strSep = " ";
 					string strLine = null;
 					string strComp = null;
-					string strTarget = null;
+					string strTarget = "";
 					long lngTimeZone = 0;
 					StreamReader objReader = File.OpenText(strAcerFile);
 					strLine = objReader.ReadLine();
@@ -923,12 +923,12 @@ namespace eLock
 					{
 
 						long systemUUID = 0;
-						systemUUID = instChangeSetting.GetPassword();
+						systemUUID = instChangeSetting.GetSystemUUID();
 						string[] strArray = strLine.ToString().Split(strSep.ToCharArray());
 						for (int i = 0; i < strArray.Length; i++)
 						{
 							strComp = ( Convert.ToInt64(strArray[i]) ^ systemUUID).ToString();
-							if (!strComp.Equals(lngTimeZone.ToString()))
+							if (!strComp.Equals(lngAuth.ToString()))
 							{
 								if (strTarget.Length == 0)
 								{

@@ -401,7 +401,7 @@ namespace eLock
         private void radBtn_Printer_Lock_CheckedChanged(object sender, EventArgs e)
         {           
             iCurPrinterSetting = 0;
-            CheckInterfaceSettingChange(iCurBTSetting, iCurIRSetting, iCurSerPortSetting, iCurParPortSetting);
+            CheckDeviceSettingChange(iCurRDDSetting, iCurODDSetting, iCurFPYSetting, iCurNHDSetting, iCurPrinterSetting);
             CheckSetting(iCurRDDSetting, iCurODDSetting, iCurFPYSetting, iCurNHDSetting, iCurPrinterSetting,
                         iCurBTSetting, iCurIRSetting, iCurSerPortSetting, iCurParPortSetting);
             this.radBtn_LockAll.Checked = false;
@@ -411,7 +411,7 @@ namespace eLock
         private void radBtn_Printer_Unlock_CheckedChanged(object sender, EventArgs e)
         {            
             iCurPrinterSetting = 1;
-            CheckInterfaceSettingChange(iCurBTSetting, iCurIRSetting, iCurSerPortSetting, iCurParPortSetting);
+            CheckDeviceSettingChange(iCurRDDSetting, iCurODDSetting, iCurFPYSetting, iCurNHDSetting, iCurPrinterSetting);
             CheckSetting(iCurRDDSetting, iCurODDSetting, iCurFPYSetting, iCurNHDSetting, iCurPrinterSetting,
                         iCurBTSetting, iCurIRSetting, iCurSerPortSetting, iCurParPortSetting);
             this.radBtn_LockAll.Checked = false;

@@ -48,7 +48,21 @@ namespace eLock.Tests
 
             Select("btn_Disable");
             Assert.Equal("Unauthorized", drives.Items[0].SubItems[1].Text);
-            Assert.False(File.Exists(Support.MediaKeyFile));
+            Select("btn_Auth");
+            Assert.Equal("Authorized", drives.Items[0].SubItems[1].Text);
+        }
+
+        [Fact]
+        public void DisableKeepsTheKeysOfOtherComputers()
+        {
+            clsChangeSetting setting = new clsChangeSetting();
+            File.WriteAllText(Support.MediaKeyFile, "12345 " + (setting.GetPassword() ^ setting.GetSystemUUID()) + "\r\n");
+            view.Visible = true;
+            Assert.Equal("Authorized", drives.Items[0].SubItems[1].Text);
+
+            Select("btn_Disable");
+            Assert.Equal("Unauthorized", drives.Items[0].SubItems[1].Text);
+            Assert.Equal("12345", File.ReadAllText(Support.MediaKeyFile).Trim());
         }
 
         [Fact]

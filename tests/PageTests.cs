@@ -36,14 +36,13 @@ namespace eLock.Tests
         }
 
         [Fact]
-        public void ClosingWithAPendingChangeAppliesItAfterYesAndThePassword()
+        public void ClosingWithAPendingPrinterChangeAppliesItAfterYesAndThePassword()
         {
             Support.Find<RadioButton>(Page, "radBtn_Printer_Lock").PerformClick();
-            Support.Find<RadioButton>(Page, "radBtn_FPY_Lock").PerformClick();
             Support.Answer<ApplyChange_Dlg>(dialog => { Support.EnterPassword(Support.Password); Support.Click(dialog, "btn_Yes"); });
             host.Close();
 
-            Assert.Equal(new[] { 1, 1, 0, 1, 0, 1, 1, 1, 1 }, Support.DeviceSettings());
+            Assert.Equal(new[] { 1, 1, 1, 1, 0, 1, 1, 1, 1 }, Support.DeviceSettings());
         }
 
         [Fact]
