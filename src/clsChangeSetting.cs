@@ -40,7 +40,11 @@ namespace eLock
         {
             RegistryKey regKeyEx = Registry.LocalMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer\\eLock2 Icon Destination", false);
 
-            strCurrentDirectory = regKeyEx.GetValue("Destination").ToString();
+            if (regKeyEx != null)
+            {
+                strCurrentDirectory = regKeyEx.GetValue("Destination").ToString();
+                regKeyEx.Close();
+            }
 
             strCurrentDirectory = strCurrentDirectory + "\\Monitor\\images\\DriveNotify_ICO\\";
         }
@@ -75,17 +79,18 @@ namespace eLock
                     for (int i = 0; i < aryAllDrive.Count; i++)
                     {
                         value = regURL + "\\" + aryAllDrive[i].ToString() + @"\DefaultIcon";
-                        eLock2ChangeIcon.CreateSubKey(value);
+                        eLock2ChangeIcon.CreateSubKey(value).Close();
                         value = "Software\\" + value;
                         RegistryKey tempRegKey2 = Registry.LocalMachine.OpenSubKey(value, true);
                         tempRegKey2.SetValue(null, "");
+                        tempRegKey2.Close();
                     }
 
                     //Change icon 
                     for (int i = 0; i < DriveLetter.Count; i++)
                     {
                         value = regURL + "\\" + DriveLetter[i].ToString() + @"\DefaultIcon";
-                        eLock2ChangeIcon.CreateSubKey(value);
+                        eLock2ChangeIcon.CreateSubKey(value).Close();
                         value = "Software\\" + value;
                         RegistryKey strregKey = Registry.LocalMachine.OpenSubKey(value, true);
                         switch (DriveType[i].ToString())
@@ -163,8 +168,10 @@ namespace eLock
                                     break;
                                 }
                         }
+                        strregKey.Close();
                     }
             }
+            eLock2ChangeIcon.Close();
 
             BroadcastMSG();
         }
@@ -271,15 +278,17 @@ namespace eLock
             RegFile.WriteLine("Windows Registry Editor Version 5.00");
             for (int i = 0; i < aryAllDrive.Count; i++)
             {
-                RegFile.WriteLine(RegPath + "\\" + aryAllDrive[i].ToString() + "]");        
-                RegFile.WriteLine(RegPath + "\\" + aryAllDrive[i].ToString() + @"\DefaultIcon]");
+                RegFile.WriteLine(RegPath + aryAllDrive[i].ToString() + "]");        
+                RegFile.WriteLine(RegPath + aryAllDrive[i].ToString() + @"\DefaultIcon]");
                 RegFile.WriteLine("@=\"\"");
             }
+            RegFile.Close();
+            eLock2ChangeIcon = Registry.LocalMachine.OpenSubKey(@"Software", true);
             //Change icon 
             for (int i = 0; i < DriveLetter.Count; i++)
             {
                 value = regURL + "\\" + DriveLetter[i].ToString() + @"\DefaultIcon";
-                eLock2ChangeIcon.CreateSubKey(value);
+                eLock2ChangeIcon.CreateSubKey(value).Close();
                 value = "Software\\" + value;
                 RegistryKey strregKey = Registry.LocalMachine.OpenSubKey(value, true);
                 switch (DriveType[i].ToString())
@@ -357,7 +366,9 @@ namespace eLock
                             break;
                         }
                 }
+                strregKey.Close();
             }
+            eLock2ChangeIcon.Close();
             BroadcastMSG();
         }
         private bool CheckAuthDrive(string strDriveLetter)

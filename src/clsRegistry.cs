@@ -45,12 +45,14 @@ namespace eLock
                     iODDSetting = Convert.ToInt32(oSubKeyFSInit.GetValue("ODD").ToString());
                     iFPYSetting = Convert.ToInt32(oSubKeyFSInit.GetValue("FPY").ToString());
                     iNHDSetting = Convert.ToInt32(oSubKeyFSInit.GetValue("NetDrive").ToString());
+                    oSubKeyFSInit.Close();
                 }
 
                 RegistryKey oSubKeyPrintInit = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\DeviceSetting\Printer", false);
                 if (oSubKeyPrintInit != null)
                 {
                     iPrinterSetting = Convert.ToInt32(oSubKeyPrintInit.GetValue("Printer").ToString());
+                    oSubKeyPrintInit.Close();
                 }
             }
             catch
@@ -152,9 +154,11 @@ namespace eLock
             oSubKeyFSInit.SetValue("ODD", iCurODDSetting);
             oSubKeyFSInit.SetValue("FPY", iCurFPYSetting);
             oSubKeyFSInit.SetValue("NetDrive", iCurNHDSetting);
+            oSubKeyFSInit.Close();
 
             RegistryKey oSubKeyPrintInit = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\DeviceSetting\Printer", true);
             oSubKeyPrintInit.SetValue("Printer", iCurPrinterSetting);
+            oSubKeyPrintInit.Close();
         }
 
         /// <summary>
@@ -167,10 +171,12 @@ namespace eLock
             RegistryKey oSubKeyCommPortInit = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\DeviceSetting\Communication Port", true);
             oSubKeyCommPortInit.SetValue("SERPort", iCurSERPortSetting);
             oSubKeyCommPortInit.SetValue("PARPort", iCurPARPortSetting);
+            oSubKeyCommPortInit.Close();
 
             RegistryKey oSubKeyWirelessInit = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\DeviceSetting\Wireless", true);
             oSubKeyWirelessInit.SetValue("IRDA", iCurIRDASetting);
             oSubKeyWirelessInit.SetValue("Bluetooth", iCurBTSetting);
+            oSubKeyWirelessInit.Close();
         }
 
         /// <summary>
@@ -248,13 +254,13 @@ namespace eLock
         }
 
         /// <summary>
-        /// This throws if the key or the ISManagedByLANScope value is missing, since neither null
-        /// case is handled here. Only the value 1 counts as managed.
+        /// A missing key or ISManagedByLANScope value counts as not managed. Only the value 1
+        /// counts as managed.
         /// </summary>
         public bool CheckCurrentNodeManaged()
         {
             RegistryKey oSubKeyIsManage = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management", false);
-            if (Convert.ToInt32(oSubKeyIsManage.GetValue("ISManagedByLANScope").ToString()) == 1)
+            if (oSubKeyIsManage != null && Convert.ToInt32(oSubKeyIsManage.GetValue("ISManagedByLANScope")) == 1)
             {
                 return true;
             }

@@ -471,6 +471,8 @@ namespace eLock
                 RegistryKey key = Registry.LocalMachine.OpenSubKey("Software\\Alririo\\Empowering Technology 2.0\\Framework", false);
                 object baseFolder = (key == null) ? null : key.GetValue("BaseFolder");
                 path = (baseFolder == null) ? null : baseFolder.ToString();
+                if (key != null)
+                    key.Close();
                 if (path == null)
                 {
                     // The help folder is named after the parent culture in upper case. For
@@ -564,6 +566,7 @@ namespace eLock
 					// Call applychange pop-up
 					ApplyChange_Dlg myApplyChange_Dlg=new ApplyChange_Dlg();
 					DialogResult dr= myApplyChange_Dlg.ShowDialog(mainView);
+					myApplyChange_Dlg.Dispose();
 					
 					if (dr==DialogResult.OK)
 					{
@@ -572,11 +575,11 @@ namespace eLock
 						// The password dialog is reached only when the apply dialog returned OK.
 						// Cancelling either dialog throws away the pending changes.
 						dr= myEnterPassword_Dlg.ShowDialog(mainView);            
+						myEnterPassword_Dlg.Dispose();
             
 						if (dr==DialogResult.OK)
 						{
 							bPendingChangeSetting = true;
-							myEnterPassword_Dlg.Dispose();
 						}
 					}
 			}		
@@ -693,6 +696,7 @@ namespace eLock
 				{
 					cursorPath = string.Format("{0}\\{1}\\{2}",o.ToString(),appFolder, cursorFile) ;
 				}
+				m_farore2key.Close();
 			}
 
 			// use default relative path

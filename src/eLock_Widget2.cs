@@ -399,7 +399,10 @@ namespace eLock
                 bFlushODDCache = false;
             }
             ChangeAPSetting(bLock);
-            OnWidgetChangeUpdate(this, new System.EventArgs());
+            if (OnWidgetChangeUpdate != null)
+            {
+                OnWidgetChangeUpdate(this, new System.EventArgs());
+            }
 
         }
 
@@ -430,6 +433,7 @@ namespace eLock
                         SendMessage(iTempAPFormHandle, 786, 0, 0);
                     }
                 }
+                APHandle_regkey.Close();
             }
             catch
             {
@@ -478,7 +482,10 @@ namespace eLock
                 Point currentLocation = this.PointToScreen(new Point(e.X, e.Y));
 
                 if (currentLocation.X == previousLocation.X && currentLocation.Y == previousLocation.Y)
+                {
+                    dragMutex.ReleaseMutex();
                     return;
+                }
 
                 this.Location = new Point(this.Location.X + currentLocation.X - previousLocation.X, this.Location.Y + currentLocation.Y - previousLocation.Y);
                 previousLocation = currentLocation;

@@ -46,6 +46,14 @@ namespace eLock.Tests
         }
 
         [Fact]
+        public void The64BitIconMethodWorksOnAFreshInstanceAndWritesItsRegFile()
+        {
+            setting.Change64BitsDriveIconAction(new ArrayList { "E" }, new ArrayList { "2" }, 0, 1, 1, 1);
+            Assert.EndsWith("RHD_Lock.ico", (string)Support.GetValue(IconE, ""));
+            Assert.Equal("Windows Registry Editor Version 5.00", File.ReadAllText("RegFor64Bits.reg").Trim());
+        }
+
+        [Fact]
         public void AnAuthorizedDriveKeepsItsNormalIcon()
         {
             long key = setting.GetPassword() ^ setting.GetSystemUUID();

@@ -34,7 +34,7 @@ namespace eLock.Tests
         }
 
         [Fact]
-        public void OnlyTheValueOneMeansManagedAndAMissingValueThrows()
+        public void OnlyTheValueOneMeansManagedAndAMissingValueOrKeyMeansNot()
         {
             clsRegistry registry = new clsRegistry();
             Assert.False(registry.CheckCurrentNodeManaged());
@@ -43,7 +43,9 @@ namespace eLock.Tests
             Support.SetValue("", "ISManagedByLANScope", 1);
             Assert.True(registry.CheckCurrentNodeManaged());
             Registry.LocalMachine.OpenSubKey(Support.ProductKey, true).DeleteValue("ISManagedByLANScope");
-            Assert.Throws<NullReferenceException>(() => registry.CheckCurrentNodeManaged());
+            Assert.False(registry.CheckCurrentNodeManaged());
+            Registry.LocalMachine.OpenSubKey("Software", true).DeleteSubKeyTree(@"alririo\Alririo eLock Management");
+            Assert.False(registry.CheckCurrentNodeManaged());
         }
 
         [Fact]

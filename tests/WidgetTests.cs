@@ -49,6 +49,16 @@ namespace eLock.Tests
         }
 
         [Fact]
+        public void AWidgetWithNoListenerLocksAll()
+        {
+            eLock_Widget2 widget = new eLock_Widget2();
+            widget.Show();
+            Support.EnterPassword(Support.Password);
+            Support.Find<Button>(widget, "imgBtn_Lockall").PerformClick();
+            Assert.Equal(new[] { 0, 0, 0, 0, 0, 0, 0, 0, 0 }, Support.DeviceSettings());
+        }
+
+        [Fact]
         public void LockAllWithoutThePasswordChangesNothing()
         {
             plugin.ShowWidget();
