@@ -539,7 +539,7 @@ namespace eLock
                     {
                         DisableButton();
                     }
-                    else
+                    else if (instRegistry.CheckAdminPrivil())
                     {
                         EnableButton(); 
                     }
@@ -751,7 +751,7 @@ namespace eLock
                     {
                         //Determine Disk Index.
                         AntVal = queryObj["Antecedent"].ToString();
-                        AntVal = AntVal.Substring(AntVal.IndexOf(',') - 1, 1);
+                        AntVal = AntVal.Substring(AntVal.IndexOf('#') + 1, AntVal.IndexOf(',') - AntVal.IndexOf('#') - 1);
                         Index = Convert.ToInt32(AntVal);
                         for (int i = 0; i < aryDiskIndex.Count; i++)
                         {

@@ -634,10 +634,10 @@ namespace eLock
             // Passing this as the owner makes the dialog modal to the form that holds this
             // control.
             DialogResult dlgResult = dlgEnterPW.ShowDialog(this);
+            dlgEnterPW.Dispose();
             switch (dlgResult)
             {                
                 case DialogResult.OK:
-                    dlgEnterPW.Dispose();                    
                     // Both change flags are set before ApplyAction runs, so any code in
                     // ApplyAction that checks them treats both groups as changed.
                     bDeviceSettingChange = true;

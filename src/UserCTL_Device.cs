@@ -142,6 +142,7 @@ namespace eLock
 						iHandle =  Convert.ToInt32(rgkey.GetValue("WidgetFormHandle").ToString());
 						SendMessage(iHandle,786,0,0);
 					}
+					rgkey.Close();
 				}
 			}
 			catch
@@ -218,8 +219,17 @@ namespace eLock
 
 		protected override void Dispose( bool disposing )
 		{
-			RegistryKey rKey = Registry.LocalMachine.OpenSubKey("Software\\alririo\\Alririo eLock Management\\APHandle", true);
-			rKey.SetValue("APExisted",0);
+			// Without the key or the rights to write it (a managed first run, or not an
+			// administrator), the handle record is left as it is.
+			try
+			{
+				RegistryKey rKey = Registry.LocalMachine.OpenSubKey("Software\\alririo\\Alririo eLock Management\\APHandle", true);
+				rKey.SetValue("APExisted",0);
+				rKey.Close();
+			}
+			catch
+			{
+			}
 			if( disposing )
 			{
 				if(components != null)
@@ -233,11 +243,13 @@ namespace eLock
 		private void RecordFormHandle()
 		{
 			RegistryKey rKey1 = Registry.LocalMachine.OpenSubKey("Software", true);
-			rKey1.CreateSubKey("alririo\\Alririo eLock Management\\APHandle");
+			rKey1.CreateSubKey("alririo\\Alririo eLock Management\\APHandle").Close();
+			rKey1.Close();
 
 			RegistryKey rKey = Registry.LocalMachine.OpenSubKey("Software\\alririo\\Alririo eLock Management\\APHandle", true);
 			rKey.SetValue("APFormHandle",this.Handle.ToInt32());
 			rKey.SetValue("APExisted",1);
+			rKey.Close();
 		}
 
 		protected override void WndProc (ref Message m)
@@ -368,7 +380,6 @@ namespace eLock
 				switch (instEnterPassword.ShowDialog(this))
 				{
 					case DialogResult.OK:
-						instEnterPassword.Dispose();
 						ApplyAction();
 						break;
 					case DialogResult.Cancel:
@@ -376,6 +387,7 @@ namespace eLock
 					default:
 						break;
 				}
+				instEnterPassword.Dispose();
 			}
 
 			if (m.Msg ==

@@ -67,8 +67,8 @@ namespace eLock
                     // The Hotkey and AutoLock subkeys are created first, so the writable
                     // OpenSubKey calls below find them on a first run.
                     RegistryKey acSubkey = Registry.LocalMachine.OpenSubKey("Software", true);
-                    acSubkey.CreateSubKey(@"alririo\Alririo eLock Management\Express\Hotkey");
-                    acSubkey.CreateSubKey(@"alririo\Alririo eLock Management\Express\AutoLock");
+                    acSubkey.CreateSubKey(@"alririo\Alririo eLock Management\Express\Hotkey").Close();
+                    acSubkey.CreateSubKey(@"alririo\Alririo eLock Management\Express\AutoLock").Close();
                     RegistryKey AutoLockSubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\AutoLock", true);
                     RegistryKey HotkeySubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
                     
@@ -108,6 +108,7 @@ namespace eLock
                     else
                         checkBox_SetAutoLock.Checked = false;
                     AutoLockSubkey.Close();
+                    HotkeySubkey.Close();
                     acSubkey.Close();
                     // The monitor handle is looked up once here, while each notification elsewhere
                     // looks the window up again by title.
@@ -459,14 +460,22 @@ namespace eLock
                 
                     // In managed mode the express hotkey is blanked and the monitor notified, the
                     // same as a user clearing it.
-                    RegistryKey HotkeySubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
-                    HotkeySubkey.SetValue("HotKeyData", "");
-				    HotkeySubkey.SetValue("HotKeyModifiers", "");
-				    HotkeySubkey.SetValue("HotKeyValue", "");
+                    // A key that is missing or not writable is left as it is.
+                    try
+                    {
+                        RegistryKey HotkeySubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
+                        HotkeySubkey.SetValue("HotKeyData", "");
+                        HotkeySubkey.SetValue("HotKeyModifiers", "");
+                        HotkeySubkey.SetValue("HotKeyValue", "");
+                        HotkeySubkey.Close();
+                    }
+                    catch
+                    {
+                    }
 				    txtBox_NewHotKey.Text = "";
                     WIN32.SendMessage(WIN32.FindWindow(null, "eLock2Monitor"), WM_ELOCKWNDMSG, 0x44, 0);
                 }
-                else // Express mode
+                else if (instRegistry.CheckAdminPrivil()) // Express mode; administrators only, as in the constructor
                 {
                     EnableButton();
                 }
@@ -476,7 +485,8 @@ namespace eLock
         }
 
         /// <summary>
-        /// Also forces AutoLockState to 0, so disabling the panel switches auto lock off as well.
+        /// Also forces AutoLockState to 0, so disabling the panel switches auto lock off as well,
+        /// where the key exists and may be written.
         /// </summary>
         private void DisableButton()
         {
@@ -485,8 +495,15 @@ namespace eLock
             numericUpDown_AutoLock.Enabled = false;
             // Opens the key without creating it; the constructor creates the subkeys only on the
             // unmanaged, administrator path.
-            RegistryKey AutoLockSubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\AutoLock", true);
-            AutoLockSubkey.SetValue("AutoLockState", 0);
+            try
+            {
+                RegistryKey AutoLockSubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\AutoLock", true);
+                AutoLockSubkey.SetValue("AutoLockState", 0);
+                AutoLockSubkey.Close();
+            }
+            catch
+            {
+            }
         }
         
         private void EnableButton()
@@ -662,10 +679,18 @@ namespace eLock
         /// Set auto lock timer
         /// </summary>
         public void SetAutoLockTimer() {
-            RegistryKey AutoLockSubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\AutoLock", true);
-            AutoLockSubkey.SetValue("AutoLockTimer", numericUpDown_AutoLock.Value.ToString());
-            WIN32.SendMessage(WIN32.FindWindow(null, "eLock2Monitor"), WM_ELOCKWNDMSG, 0x13, 0);
-            AutoLockSubkey.Flush();
+            // Without the key or the rights to write it (a managed first run, or not an
+            // administrator), nothing is written.
+            try
+            {
+                RegistryKey AutoLockSubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\AutoLock", true);
+                AutoLockSubkey.SetValue("AutoLockTimer", numericUpDown_AutoLock.Value.ToString());
+                WIN32.SendMessage(WIN32.FindWindow(null, "eLock2Monitor"), WM_ELOCKWNDMSG, 0x13, 0);
+                AutoLockSubkey.Flush();
+            }
+            catch
+            {
+            }
         }
         #endregion
 

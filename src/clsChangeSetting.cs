@@ -620,7 +620,7 @@ namespace eLock
                     if (mo["Antecedent"] != null)
                     {
                         strAntecedent = mo["Antecedent"].ToString();
-                        strAntecedent = strAntecedent.Substring(strAntecedent.IndexOf(",")-1, 1);
+                        strAntecedent = strAntecedent.Substring(strAntecedent.IndexOf("#") + 1, strAntecedent.IndexOf(",") - strAntecedent.IndexOf("#") - 1);
                         iCounter1 = Convert.ToInt32(strAntecedent);
 
                         for (int i = 0; i < aryDiskDrive.Count; i++)

@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace eLock.Tests
@@ -122,6 +123,20 @@ namespace eLock.Tests
             Support.SetValue("", "ISManagedByLANScope", 0);
             Support.Send(page.UI_Device, 0x0315);
             Assert.True(Support.Find<RadioButton>(page.UI_Device, "radBtn_RDD_Lock").Enabled);
+        }
+
+        [Fact]
+        public void AManagedFirstRunBuildsAndClosesTheViewsWithoutTheHandleAndExpressKeys()
+        {
+            RegistryKey product = Registry.LocalMachine.OpenSubKey(Support.ProductKey, true);
+            product.DeleteSubKeyTree("APHandle");
+            product.DeleteSubKeyTree("Express");
+            Support.SetValue("", "ISManagedByLANScope", 1);
+
+            UserCTL_Setting settings = new UserCTL_Setting();
+            settings.Visible = false;
+            Support.Send(settings, 0x315);
+            new UserCTL_Device().Dispose();
         }
     }
 }
