@@ -42,14 +42,14 @@ namespace eLock
 
             if (regKeyEx != null)
             {
-                strCurrentDirectory = regKeyEx.GetValue("Destination").ToString();
+                strIconDirectory = regKeyEx.GetValue("Destination").ToString();
                 regKeyEx.Close();
             }
 
-            strCurrentDirectory = strCurrentDirectory + "\\Monitor\\images\\DriveNotify_ICO\\";
+            strIconDirectory = strIconDirectory + "\\Monitor\\images\\DriveNotify_ICO\\";
         }
 
-        private string strCurrentDirectory;
+        private string strIconDirectory;
 
         public void ChangeDriveIconAction(   ArrayList DriveLetter,
                                              ArrayList DriveType,
@@ -81,9 +81,9 @@ namespace eLock
                         value = regURL + "\\" + aryAllDrive[i].ToString() + @"\DefaultIcon";
                         eLock2ChangeIcon.CreateSubKey(value).Close();
                         value = "Software\\" + value;
-                        RegistryKey tempRegKey2 = Registry.LocalMachine.OpenSubKey(value, true);
-                        tempRegKey2.SetValue(null, "");
-                        tempRegKey2.Close();
+                        RegistryKey resetIconKey = Registry.LocalMachine.OpenSubKey(value, true);
+                        resetIconKey.SetValue(null, "");
+                        resetIconKey.Close();
                     }
 
                     //Change icon 
@@ -92,46 +92,46 @@ namespace eLock
                         value = regURL + "\\" + DriveLetter[i].ToString() + @"\DefaultIcon";
                         eLock2ChangeIcon.CreateSubKey(value).Close();
                         value = "Software\\" + value;
-                        RegistryKey strregKey = Registry.LocalMachine.OpenSubKey(value, true);
+                        RegistryKey driveIconKey = Registry.LocalMachine.OpenSubKey(value, true);
                         switch (DriveType[i].ToString())
                         {
                             case "1":       //This is a floppy.
                                 {
                                     if (iCurFPYSetting == 0)
                                     {
-                                        strregKey.SetValue(null, strCurrentDirectory + @"Floppy_Lock.ico");
+                                        driveIconKey.SetValue(null, strIconDirectory + @"Floppy_Lock.ico");
                                     }
                                     else if (iCurFPYSetting == 1)
                                     {
-                                        strregKey.SetValue(null, "");
+                                        driveIconKey.SetValue(null, "");
                                     }
                                     else
                                     {
-                                        strregKey.SetValue(null, strCurrentDirectory + @"Floppy_RDONLY.ico");
+                                        driveIconKey.SetValue(null, strIconDirectory + @"Floppy_RDONLY.ico");
                                     }
                                     break;
                                 }
                             case "2":       //This is a removable HD
                                 {
-                                    strregKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
+                                    driveIconKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
                                     if (!CheckAuthDrive(DriveLetter[i].ToString()))
                                     {
                                         if (iCurHDSetting == 0)
                                         {
-                                            strregKey.SetValue(null, strCurrentDirectory + @"RHD_Lock.ico");
+                                            driveIconKey.SetValue(null, strIconDirectory + @"RHD_Lock.ico");
                                         }
                                         else if (iCurHDSetting == 1)
                                         {
-                                            strregKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
+                                            driveIconKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
                                         }
                                         else
                                         {
-                                            strregKey.SetValue(null, strCurrentDirectory + @"RHD_RDONLY.ico");
+                                            driveIconKey.SetValue(null, strIconDirectory + @"RHD_RDONLY.ico");
                                         }
                                     }
                                     else
                                     {
-                                        strregKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
+                                        driveIconKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
                                     }
                                     break;
                                 }
@@ -139,15 +139,15 @@ namespace eLock
                                 {
                                     if (iCurNHDSetting == 0)
                                     {
-                                        strregKey.SetValue(null, strCurrentDirectory + @"NHD_Lock.ico");
+                                        driveIconKey.SetValue(null, strIconDirectory + @"NHD_Lock.ico");
                                     }
                                     else if (iCurNHDSetting == 1)
                                     {
-                                        strregKey.SetValue(null, "");
+                                        driveIconKey.SetValue(null, "");
                                     }
                                     else
                                     {
-                                        strregKey.SetValue(null, strCurrentDirectory + @"NHD_RDONLY.ico");
+                                        driveIconKey.SetValue(null, strIconDirectory + @"NHD_RDONLY.ico");
                                     }
                                     break;
                                 }
@@ -155,20 +155,20 @@ namespace eLock
                                 {
                                     if (iCurODDSetting == 0)
                                     {
-                                        strregKey.SetValue(null, strCurrentDirectory + @"ODD_Lock.ico");
+                                        driveIconKey.SetValue(null, strIconDirectory + @"ODD_Lock.ico");
                                     }
                                     else if (iCurODDSetting == 1)
                                     {
-                                        strregKey.SetValue(null, "");
+                                        driveIconKey.SetValue(null, "");
                                     }
                                     else
                                     {
-                                        strregKey.SetValue(null, strCurrentDirectory + @"ODD_RDONLY.ico");
+                                        driveIconKey.SetValue(null, strIconDirectory + @"ODD_RDONLY.ico");
                                     }
                                     break;
                                 }
                         }
-                        strregKey.Close();
+                        driveIconKey.Close();
                     }
             }
             eLock2ChangeIcon.Close();
@@ -195,7 +195,7 @@ namespace eLock
 
                         if (iCurFPYSetting == 0)
                         {
-                            SetShellIcons.SetValue("6", strCurrentDirectory + @"Floppy_Lock.ico");
+                            SetShellIcons.SetValue("6", strIconDirectory + @"Floppy_Lock.ico");
                         }
                         else if (iCurFPYSetting == 1)
                         {
@@ -203,12 +203,12 @@ namespace eLock
                         }
                         else
                         {
-                            SetShellIcons.SetValue("6", strCurrentDirectory + @"Floppy_RDONLY.ico");
+                            SetShellIcons.SetValue("6", strIconDirectory + @"Floppy_RDONLY.ico");
                         }
 
                         if (iCurHDSetting == 0)
                         {
-                            SetShellIcons.SetValue("7", strCurrentDirectory + @"RHD_Lock.ico");
+                            SetShellIcons.SetValue("7", strIconDirectory + @"RHD_Lock.ico");
                         }
                         else if (iCurHDSetting == 1)
                         {
@@ -216,12 +216,12 @@ namespace eLock
                         }
                         else
                         {
-                            SetShellIcons.SetValue("7", strCurrentDirectory + @"RHD_RDONLY.ico");
+                            SetShellIcons.SetValue("7", strIconDirectory + @"RHD_RDONLY.ico");
                         }
 
                         if (iCurNHDSetting == 0)
                         {
-                            SetShellIcons.SetValue("9", strCurrentDirectory + @"NHD_Lock.ico");
+                            SetShellIcons.SetValue("9", strIconDirectory + @"NHD_Lock.ico");
                         }
                         else if (iCurNHDSetting == 1)
                         {
@@ -229,13 +229,13 @@ namespace eLock
                         }
                         else
                         {
-                            SetShellIcons.SetValue("9", strCurrentDirectory + @"NHD_RDONLY.ico");
+                            SetShellIcons.SetValue("9", strIconDirectory + @"NHD_RDONLY.ico");
                         }
                         if (iCurODDSetting == 0)
                         {
-                            SetShellIcons.SetValue("11", strCurrentDirectory + @"ODD_Lock.ico");
-                            SetShellIcons.SetValue("177", strCurrentDirectory + @"ODD_Lock.ico");
-                            SetShellIcons.SetValue("180", strCurrentDirectory + @"ODD_Lock.ico");
+                            SetShellIcons.SetValue("11", strIconDirectory + @"ODD_Lock.ico");
+                            SetShellIcons.SetValue("177", strIconDirectory + @"ODD_Lock.ico");
+                            SetShellIcons.SetValue("180", strIconDirectory + @"ODD_Lock.ico");
                         }
                         else if (iCurODDSetting == 1)
                         {
@@ -245,9 +245,9 @@ namespace eLock
                         }
                         else
                         {
-                            SetShellIcons.SetValue("11", strCurrentDirectory + @"ODD_RDONLY.ico");
-                            SetShellIcons.SetValue("177", strCurrentDirectory + @"ODD_RDONLY.ico");
-                            SetShellIcons.SetValue("180", strCurrentDirectory + @"ODD_RDONLY.ico");
+                            SetShellIcons.SetValue("11", strIconDirectory + @"ODD_RDONLY.ico");
+                            SetShellIcons.SetValue("177", strIconDirectory + @"ODD_RDONLY.ico");
+                            SetShellIcons.SetValue("180", strIconDirectory + @"ODD_RDONLY.ico");
                         }
                         SetShellIcons.Close();
                     }
@@ -290,46 +290,46 @@ namespace eLock
                 value = regURL + "\\" + DriveLetter[i].ToString() + @"\DefaultIcon";
                 eLock2ChangeIcon.CreateSubKey(value).Close();
                 value = "Software\\" + value;
-                RegistryKey strregKey = Registry.LocalMachine.OpenSubKey(value, true);
+                RegistryKey driveIconKey = Registry.LocalMachine.OpenSubKey(value, true);
                 switch (DriveType[i].ToString())
                 {
                     case "1":       //This is a floppy.
                         {
                             if (iCurFPYSetting == 0)
                             {
-                                strregKey.SetValue(null, strCurrentDirectory + @"Floppy_Lock.ico");
+                                driveIconKey.SetValue(null, strIconDirectory + @"Floppy_Lock.ico");
                             }
                             else if (iCurFPYSetting == 1)
                             {
-                                strregKey.SetValue(null, "");
+                                driveIconKey.SetValue(null, "");
                             }
                             else
                             {
-                                strregKey.SetValue(null, strCurrentDirectory + @"Floppy_RDONLY.ico");
+                                driveIconKey.SetValue(null, strIconDirectory + @"Floppy_RDONLY.ico");
                             }
                             break;
                         }
                     case "2":       //This is a removable HD
                         {
-                            strregKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
+                            driveIconKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
                             if (!CheckAuthDrive(DriveLetter[i].ToString()))
                             {
                                 if (iCurHDSetting == 0)
                                 {
-                                    strregKey.SetValue(null, strCurrentDirectory + @"RHD_Lock.ico");
+                                    driveIconKey.SetValue(null, strIconDirectory + @"RHD_Lock.ico");
                                 }
                                 else if (iCurHDSetting == 1)
                                 {
-                                    strregKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
+                                    driveIconKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
                                 }
                                 else
                                 {
-                                    strregKey.SetValue(null, strCurrentDirectory + @"RHD_RDONLY.ico");
+                                    driveIconKey.SetValue(null, strIconDirectory + @"RHD_RDONLY.ico");
                                 }
                             }
                             else
                             {
-                                strregKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
+                                driveIconKey.SetValue(null, @"%SystemRoot%\System32\SHELL32.dll,8");
                             }
                             break;
                         }
@@ -337,15 +337,15 @@ namespace eLock
                         {
                             if (iCurNHDSetting == 0)
                             {
-                                strregKey.SetValue(null, strCurrentDirectory + @"NHD_Lock.ico");
+                                driveIconKey.SetValue(null, strIconDirectory + @"NHD_Lock.ico");
                             }
                             else if (iCurNHDSetting == 1)
                             {
-                                strregKey.SetValue(null, "");
+                                driveIconKey.SetValue(null, "");
                             }
                             else
                             {
-                                strregKey.SetValue(null, strCurrentDirectory + @"NHD_RDONLY.ico");
+                                driveIconKey.SetValue(null, strIconDirectory + @"NHD_RDONLY.ico");
                             }
                             break;
                         }
@@ -353,20 +353,20 @@ namespace eLock
                         {
                             if (iCurODDSetting == 0)
                             {
-                                strregKey.SetValue(null, strCurrentDirectory + @"ODD_Lock.ico");
+                                driveIconKey.SetValue(null, strIconDirectory + @"ODD_Lock.ico");
                             }
                             else if (iCurODDSetting == 1)
                             {
-                                strregKey.SetValue(null, "");
+                                driveIconKey.SetValue(null, "");
                             }
                             else
                             {
-                                strregKey.SetValue(null, strCurrentDirectory + @"ODD_RDONLY.ico");
+                                driveIconKey.SetValue(null, strIconDirectory + @"ODD_RDONLY.ico");
                             }
                             break;
                         }
                 }
-                strregKey.Close();
+                driveIconKey.Close();
             }
             eLock2ChangeIcon.Close();
             BroadcastMSG();
@@ -390,7 +390,6 @@ namespace eLock
                     StreamReader Sr = File.OpenText(checkDrivePath);
                     strSPW = Sr.ReadLine();
                     Sr.Close();
-                    long DiskCreatTime = File.GetCreationTime(checkDrivePath).ToFileTimeUtc();
 
                     if (strSPW != null)
                     {
@@ -462,10 +461,10 @@ namespace eLock
 
                 ASCIIEncoding ascii = new ASCIIEncoding();
 
-                WqlObjectQuery wqlARPSystemProduct = new WqlObjectQuery("select * from Win32_ComputerSystemProduct");
-                ManagementObjectSearcher moSearcher2 = new ManagementObjectSearcher(wqlARPSystemProduct);
+                WqlObjectQuery wqlSystemProduct = new WqlObjectQuery("select * from Win32_ComputerSystemProduct");
+                ManagementObjectSearcher moSearcher = new ManagementObjectSearcher(wqlSystemProduct);
 
-                foreach (ManagementObject mo in moSearcher2.Get())
+                foreach (ManagementObject mo in moSearcher.Get())
                 {
                     if (mo["UUID"] != null)
                     {
@@ -511,17 +510,17 @@ namespace eLock
             try
             {
                 int iTypeIndex = 0;
-                bool bInUnderKnow = false;
-                WqlObjectQuery wqlARPSystemProduct = new WqlObjectQuery("select * from Win32_LogicalDisk");
-                ManagementObjectSearcher moSearcher2 = new ManagementObjectSearcher(wqlARPSystemProduct);
+                bool bKnownType = false;
+                WqlObjectQuery wqlLogicalDisk = new WqlObjectQuery("select * from Win32_LogicalDisk");
+                ManagementObjectSearcher moSearcher = new ManagementObjectSearcher(wqlLogicalDisk);
 
                 aryDriveLetter.Clear();
                 aryDriveTypeIndex.Clear();
                 aryDriveType.Clear();
 
-                foreach (ManagementObject mo in moSearcher2.Get())
+                foreach (ManagementObject mo in moSearcher.Get())
                 {
-                    bInUnderKnow = false;
+                    bKnownType = false;
 
                     if (mo["DeviceID"] != null)
                     {
@@ -548,29 +547,29 @@ namespace eLock
                         if (!((iTypeIndex == 0) || (iTypeIndex == 11) || (iTypeIndex == 12)))
                         {
                             aryDriveTypeIndex.Add("1");
-                            bInUnderKnow = true;
+                            bKnownType = true;
                             aryDriveType.Add("Floppy");
                         }
                         else
                         {
                             aryDriveTypeIndex.Add("2");
-                            bInUnderKnow = true;
+                            bKnownType = true;
                             aryDriveType.Add("Removable deisk drive");
                         }
                     }
                     if (mo["DriveType"].ToString().Equals("4"))
                     {
                         aryDriveTypeIndex.Add("3");
-                        bInUnderKnow = true;
+                        bKnownType = true;
                         aryDriveType.Add("Network disk drive");
                     }
                     if (mo["DriveType"].ToString().Equals("5"))
                     {
                         aryDriveTypeIndex.Add("4");
-                        bInUnderKnow = true;
+                        bKnownType = true;
                         aryDriveType.Add("Optical disk drive");
                     }
-                    if (!bInUnderKnow)
+                    if (!bKnownType)
                     {
                         aryDriveTypeIndex.Add("0");
                         aryDriveType.Add("Unknown");
@@ -586,7 +585,7 @@ namespace eLock
         {
             try
             {
-                int iCounter1 = 0;
+                int iDiskIndex = 0;
                 String strAntecedent = null;
                 String strDependent = null;
                 ArrayList aryDiskDrive = new ArrayList();
@@ -621,11 +620,11 @@ namespace eLock
                     {
                         strAntecedent = mo["Antecedent"].ToString();
                         strAntecedent = strAntecedent.Substring(strAntecedent.IndexOf("#") + 1, strAntecedent.IndexOf(",") - strAntecedent.IndexOf("#") - 1);
-                        iCounter1 = Convert.ToInt32(strAntecedent);
+                        iDiskIndex = Convert.ToInt32(strAntecedent);
 
                         for (int i = 0; i < aryDiskDrive.Count; i++)
                         {
-                            if (Convert.ToInt32(aryDiskDrive[i].ToString()) == iCounter1)
+                            if (Convert.ToInt32(aryDiskDrive[i].ToString()) == iDiskIndex)
                             {
                                 strDependent = mo["Dependent"].ToString();
                                 strDependent = strDependent.Substring(strDependent.IndexOf("=") + 2, 1);
@@ -679,8 +678,8 @@ namespace eLock
 
         public void CallService2()
         {
-            System.Threading.Thread threadConfigSVC2_C = new System.Threading.Thread(new System.Threading.ThreadStart(ConfigSVC2));
-            threadConfigSVC2_C.Start();
+            System.Threading.Thread threadConfigSVC2 = new System.Threading.Thread(new System.Threading.ThreadStart(ConfigSVC2));
+            threadConfigSVC2.Start();
         }
 
         [DllImport("kernel32.dll")]
@@ -695,12 +694,12 @@ namespace eLock
                 const int MAX_DRIVE = 26;
                 int iStartIndex;
                 string strDriveLetter;
-                bool bInUnderKnow;
+                bool bKnownType;
 
                 iStartIndex = iGetFixedDriveStartIndex();
                 for (int iDriveIndex = 0; iDriveIndex < MAX_DRIVE; iDriveIndex++)
                 {
-                    bInUnderKnow = false;
+                    bKnownType = false;
                     strDriveLetter = Convert.ToChar(65 + iDriveIndex).ToString() + ":\\";
                     DriveType dtDriveType = GetDriveType(strDriveLetter);
                     aryDriveLetter.Add(Convert.ToChar(65 + iDriveIndex).ToString() + ":");
@@ -709,30 +708,30 @@ namespace eLock
                     {
                         if (iDriveIndex < iStartIndex)
                         {
-                            bInUnderKnow = true;
+                            bKnownType = true;
                             aryDriveType.Add("Floppy");
                             aryDriveTypeIndex.Add("1");                            
                         }
                         else
                         {
-                            bInUnderKnow = true;
+                            bKnownType = true;
                             aryDriveType.Add("Removable deisk drive");
                             aryDriveTypeIndex.Add("2");
                         }                        
                     }
                     else if (dtDriveType.ToString().Equals("Remote"))
                     {
-                        bInUnderKnow = true;
+                        bKnownType = true;
                         aryDriveType.Add("Network disk drive");
                         aryDriveTypeIndex.Add("3");
                     }
                     else if (dtDriveType.ToString().Equals("CDROM"))
                     {
-                        bInUnderKnow = true;
+                        bKnownType = true;
                         aryDriveType.Add("Optical disk drive");
                         aryDriveTypeIndex.Add("4");
                     }
-                    if (!bInUnderKnow)
+                    if (!bKnownType)
                     {
                         aryDriveTypeIndex.Add("0");
                         aryDriveType.Add("Unknown");
@@ -749,12 +748,12 @@ namespace eLock
             {
                 int iReValue = 0;
                 int iStartIndex = 0;
-                bool bInUnderKnow = false;
+                bool bKnownType = false;
 
                 char[] chDriveLetter = strDriveLetter.ToCharArray();
                 iStartIndex = iGetFixedDriveStartIndex();
 
-                bInUnderKnow = false;
+                bKnownType = false;
                 strDriveLetter = strDriveLetter + ":\\";
                 DriveType dtDriveType = GetDriveType(strDriveLetter);
 
@@ -762,26 +761,26 @@ namespace eLock
                 {
                     if (Convert.ToInt32(chDriveLetter[0]) < (iStartIndex + 65))
                     {
-                        bInUnderKnow = true;
+                        bKnownType = true;
                         iReValue = 1;
                     }
                     else
                     {
-                        bInUnderKnow = true;
+                        bKnownType = true;
                         iReValue = 2;
                     }
                 }
                 else if (dtDriveType.ToString().Equals("Remote"))
                 {
-                    bInUnderKnow = true;
+                    bKnownType = true;
                     iReValue = 3;
                 }
                 else if (dtDriveType.ToString().Equals("CDROM"))
                 {
-                    bInUnderKnow = true;
+                    bKnownType = true;
                     iReValue = 4;
                 }
-                if (!bInUnderKnow)
+                if (!bKnownType)
                 {
                     iReValue = 0;
                 }
@@ -848,8 +847,8 @@ namespace eLock
 
                
                 // flush ODD cache
-                System.Threading.Thread threadFlushODDCache_C = new System.Threading.Thread(new System.Threading.ThreadStart(FlushODDCache));
-                threadFlushODDCache_C.Start();
+                System.Threading.Thread threadFlushODDCache = new System.Threading.Thread(new System.Threading.ThreadStart(FlushODDCache));
+                threadFlushODDCache.Start();
             }
             catch
             { }
