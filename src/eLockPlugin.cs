@@ -70,8 +70,8 @@ namespace eLock
 		{
 			bool bReturn=false;
 			System.Security.Principal.WindowsIdentity id = System.Security.Principal.WindowsIdentity.GetCurrent();
-			System.Security.Principal.WindowsPrincipal principle = new System.Security.Principal.WindowsPrincipal(id);
-			if (!principle.IsInRole(System.Security.Principal.WindowsBuiltInRole.Administrator))
+			System.Security.Principal.WindowsPrincipal principal = new System.Security.Principal.WindowsPrincipal(id);
+			if (!principal.IsInRole(System.Security.Principal.WindowsBuiltInRole.Administrator))
 				{
 					bReturn=false;
 				}
@@ -135,13 +135,11 @@ namespace eLock
         {
             get
             {
-                string tmp=null;
                 // The same collection is cleared and refilled on every read, so any caller holding
                 // an earlier reference sees the new content. For example, version 2.1.5 gives
                 // "Alririo eLock Management,2.1.5".
                 versionCollection.Clear();
-                tmp=string.Format("{0},{1}.{2}.{3}",AppName,version.Major,version.Minor,version.Build);
-                versionCollection.Add(tmp);
+                versionCollection.Add(string.Format("{0},{1}.{2}.{3}",AppName,version.Major,version.Minor,version.Build));
                 return versionCollection;
             }
         }
@@ -605,49 +603,49 @@ namespace eLock
             int iCurBTSetting, int iCurIRSetting, int iCurSerPortSetting, int iCurParPortSetting)
         {
             ArrayList ExistingDriveNames = new ArrayList();
-            ArrayList CDRomIdx = new ArrayList();
+            ArrayList DriveTypeNames = new ArrayList();
             ArrayList DriveTypes = new ArrayList();
-            ArrayList USB1394DriveIndex = new ArrayList();
+            ArrayList USB1394Drives = new ArrayList();
 
             clsRegistry myeLockRegistry = new clsRegistry();
             clsChangeSetting myeLockChangeSetting = new clsChangeSetting();
 
             ExistingDriveNames.Clear();
-            CDRomIdx.Clear();
+            DriveTypeNames.Clear();
             DriveTypes.Clear();
 
-            // Write back to regisrty
+            // Write back to registry
             myeLockRegistry.ChangeDeviceSetting(iCurRDDSetting, iCurODDSetting, iCurFPYSetting, iCurNHDSetting, iCurPrinterSetting);
 
-            myeLockChangeSetting.GetDriveInfo(ExistingDriveNames, CDRomIdx, DriveTypes);
-            myeLockChangeSetting.GetUSB1394Drive(USB1394DriveIndex);
+            myeLockChangeSetting.GetDriveInfo(ExistingDriveNames, DriveTypeNames, DriveTypes);
+            myeLockChangeSetting.GetUSB1394Drive(USB1394Drives);
 
             //Combine fixed and USB1394 disk and its index into DriveTypes
             int iIdx;
             // USB and 1394 disks are added as type "2" so the icon step handles them like fixed
             // disks. Names and types are appended in pairs, which keeps both lists the same length
             // and keeps each index matched.
-            for (iIdx = 0; iIdx < USB1394DriveIndex.Count; iIdx++)
+            for (iIdx = 0; iIdx < USB1394Drives.Count; iIdx++)
             {
-                ExistingDriveNames.Add(USB1394DriveIndex[iIdx].ToString());
+                ExistingDriveNames.Add(USB1394Drives[iIdx].ToString());
                 DriveTypes.Add("2");// 2 is fixed type
             }
 
             //Write back to registry from FPY/HD/RDD/ODD  
             myeLockChangeSetting.ChangeDriveIconAction(ExistingDriveNames, DriveTypes, iCurRDDSetting, iCurODDSetting, iCurFPYSetting, iCurNHDSetting);
 
-            // Write back to regisrty
+            // Write back to registry
             myeLockRegistry.ChangeInterfaceSetting(iCurBTSetting, iCurIRSetting, iCurSerPortSetting, iCurParPortSetting);
 
             // Runs after both registry writes so the copied icon data includes this change.
             myeLockChangeSetting.cCopyIconInfoRegFrom32To64();
 
             //Change Icon
-            ThreadStart DequeueJobRef = new ThreadStart(clsChangeSetting.ChangeDriveIcon);
+            ThreadStart ChangeIconRef = new ThreadStart(clsChangeSetting.ChangeDriveIcon);
             // Icon changes run on their own thread so closing the page does not block while they
             // finish.
-            Thread threadDequeueJob = new Thread(DequeueJobRef);
-            threadDequeueJob.Start();
+            Thread threadChangeIcon = new Thread(ChangeIconRef);
+            threadChangeIcon.Start();
 
             //To invoke service once WMI setting change callBack is not supported.
             myeLockChangeSetting.CallService("LockServ");
