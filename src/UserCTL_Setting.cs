@@ -16,7 +16,7 @@ namespace eLock
     public class UserCTL_Setting : Alririo.Empowering.Windows.Forms.UserControl
     {
         [DllImport("user32.dll")]
-        public static extern bool RegisterHotKey(System.IntPtr hWnd, int id, int fsModifiers, int vlc);
+        public static extern bool RegisterHotKey(System.IntPtr hWnd, int id, int fsModifiers, int vk);
         [DllImport("user32.dll")]
         public static extern bool UnregisterHotKey(System.IntPtr hWnd, int id);
         const int WM_ELOCKWNDMSG = 0xC2EA;
@@ -66,9 +66,9 @@ namespace eLock
                 {
                     // The Hotkey and AutoLock subkeys are created first, so the writable
                     // OpenSubKey calls below find them on a first run.
-                    RegistryKey acSubkey = Registry.LocalMachine.OpenSubKey("Software", true);
-                    acSubkey.CreateSubKey(@"alririo\Alririo eLock Management\Express\Hotkey").Close();
-                    acSubkey.CreateSubKey(@"alririo\Alririo eLock Management\Express\AutoLock").Close();
+                    RegistryKey softwareKey = Registry.LocalMachine.OpenSubKey("Software", true);
+                    softwareKey.CreateSubKey(@"alririo\Alririo eLock Management\Express\Hotkey").Close();
+                    softwareKey.CreateSubKey(@"alririo\Alririo eLock Management\Express\AutoLock").Close();
                     RegistryKey AutoLockSubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\AutoLock", true);
                     RegistryKey HotkeySubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
                     
@@ -109,7 +109,7 @@ namespace eLock
                         checkBox_SetAutoLock.Checked = false;
                     AutoLockSubkey.Close();
                     HotkeySubkey.Close();
-                    acSubkey.Close();
+                    softwareKey.Close();
                     // The monitor handle is looked up once here, while each notification elsewhere
                     // looks the window up again by title.
                     eLock2MonitorWnd = WIN32.FindWindow(null, "eLock2Monitor");
@@ -530,13 +530,13 @@ namespace eLock
 
             // Delete and Backspace clear the hotkey: all three values are blanked, the box is
             // emptied and the monitor is notified.
-            if ((int)e.KeyCode == 46 || (int)e.KeyCode == 8)// "delete", "backspace" 
+            if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back)
             {
-                RegistryKey HotkeySubkey1 = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
-                HotkeySubkey1.SetValue("HotKeyData", "");
-                HotkeySubkey1.SetValue("HotKeyModifiers", "");
-                HotkeySubkey1.SetValue("HotKeyValue", "");
-                HotkeySubkey1.Close();
+                RegistryKey HotkeySubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
+                HotkeySubkey.SetValue("HotKeyData", "");
+                HotkeySubkey.SetValue("HotKeyModifiers", "");
+                HotkeySubkey.SetValue("HotKeyValue", "");
+                HotkeySubkey.Close();
                 strHotkeyOrig = "";
                 txtBox_NewHotKey.Text = "";
                 WIN32.SendMessage(WIN32.FindWindow(null, "eLock2Monitor"), WM_ELOCKWNDMSG, 0x44, 0);
@@ -549,16 +549,15 @@ namespace eLock
                     // commas and spaces, so arrStr[0] is the main key name.
                     arrStr = e.KeyData.ToString().Split(delimiterChars);
                     strHotKey = null;
-                    // Releasing a bare modifier key (these are the Windows virtual-key codes for
-                    // Ctrl, Shift and the left/right Alt, Ctrl and Shift keys) clears the stored
-                    // hotkey instead of recording a combination.
-                    if ((int)e.KeyCode == 17 || (int)e.KeyCode == 16 || (int)e.KeyCode == 0xA4 || (int)e.KeyCode == 0xA5 || (int)e.KeyCode == 0xA3 || (int)e.KeyCode == 0xA1)
+                    // Releasing a bare modifier key (Ctrl, Shift and the left/right Alt, Ctrl and
+                    // Shift keys) clears the stored hotkey instead of recording a combination.
+                    if (e.KeyCode == Keys.ControlKey || e.KeyCode == Keys.ShiftKey || e.KeyCode == Keys.LMenu || e.KeyCode == Keys.RMenu || e.KeyCode == Keys.RControlKey || e.KeyCode == Keys.RShiftKey)
                     {
-                        RegistryKey HotkeySubkey1 = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
-                        HotkeySubkey1.SetValue("HotKeyData", "");
-                        HotkeySubkey1.SetValue("HotKeyModifiers", "");
-                        HotkeySubkey1.SetValue("HotKeyValue", "");
-                        HotkeySubkey1.Close();
+                        RegistryKey HotkeySubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
+                        HotkeySubkey.SetValue("HotKeyData", "");
+                        HotkeySubkey.SetValue("HotKeyModifiers", "");
+                        HotkeySubkey.SetValue("HotKeyValue", "");
+                        HotkeySubkey.Close();
                         txtBox_NewHotKey.Text = "";
                         strHotkeyOrig = "";
                         WIN32.SendMessage(WIN32.FindWindow(null, "eLock2Monitor"), WM_ELOCKWNDMSG, 0x44, 0);
@@ -615,14 +614,14 @@ namespace eLock
                             bSetNewHotKey = false;
 
                             //set registry
-                            RegistryKey HotkeySubkey1 = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
+                            RegistryKey HotkeySubkey = Registry.LocalMachine.OpenSubKey(@"Software\alririo\Alririo eLock Management\Express\Hotkey", true);
                             // HotKeyData and HotKeyModifiers are stored as strings, and
                             // HotKeyValue keeps the display text that the constructor reloads into
                             // the box.
-                            HotkeySubkey1.SetValue("HotKeyData", HotKeyData.ToString());
-                            HotkeySubkey1.SetValue("HotKeyModifiers", HotKeyModifiers.ToString());
-                            HotkeySubkey1.SetValue("HotKeyValue", txtBox_NewHotKey.Text);
-                            HotkeySubkey1.Close();
+                            HotkeySubkey.SetValue("HotKeyData", HotKeyData.ToString());
+                            HotkeySubkey.SetValue("HotKeyModifiers", HotKeyModifiers.ToString());
+                            HotkeySubkey.SetValue("HotKeyValue", txtBox_NewHotKey.Text);
+                            HotkeySubkey.Close();
                             // Kept so that a rejected combination can put the last saved text back
                             // into the box.
                             strHotkeyOrig = txtBox_NewHotKey.Text;

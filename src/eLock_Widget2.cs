@@ -26,7 +26,7 @@ namespace eLock
         public event EventHandler OnWidgetChangeUpdate;
 
         [DllImport("user32.dll", EntryPoint = "RegisterHotKey")]
-        public static extern bool RegisterHotKey(System.IntPtr hWnd, int id, int fsModifiers, int vlc);
+        public static extern bool RegisterHotKey(System.IntPtr hWnd, int id, int fsModifiers, int vk);
 
         [DllImport("user32.dll", EntryPoint = "UnregisterHotKey")]
         public static extern bool UnregisterHotKey(System.IntPtr hWnd, int id);
