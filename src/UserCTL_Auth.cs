@@ -529,9 +529,7 @@ namespace eLock
         protected override void WndProc(ref System.Windows.Forms.Message m)
         {
             // Listen for operating system messages.
-            int i = m.Msg;
-
-            switch (i)
+            switch (m.Msg)
             {
                 case 789:		// This is device monitor message from MgrSrv.
                 {
@@ -796,8 +794,6 @@ namespace eLock
                     objReader = File.OpenText(strDest);
                     strLine = objReader.ReadLine();
                     objReader.Close();
-                    long lngFileTime;
-                    lngFileTime = File.GetCreationTime(strDest).ToFileTimeUtc();
                     if (strLine != null)
                     {
                         long lngComp = 0;
@@ -831,7 +827,7 @@ namespace eLock
         	try
         	{
 				TIME_ZONE_INFORMATION TimeZone;
-				long lngFileTime;
+				long lngKey;
 				long lngAuth = 0;
 				long systemUUID = 0;
 				string strDevID = null;
@@ -843,21 +839,20 @@ namespace eLock
             
 				if (File.Exists(strAcerFile))
 				{
-					lngFileTime = File.GetCreationTime(strAcerFile).ToFileTimeUtc();
 					lngAuth = instChangeSetting.GetPassword();
 					systemUUID = instChangeSetting.GetSystemUUID();
-					lngFileTime = lngAuth ^ systemUUID;
+					lngKey = lngAuth ^ systemUUID;
 					StreamReader objReader;
 					objReader = File.OpenText(strAcerFile);
 					strLine = objReader.ReadLine();
 					objReader.Close();
 					if (strLine == null || strLine.Length == 0)
 					{
-						strLine = lngFileTime.ToString();
+						strLine = lngKey.ToString();
 					}
 					else
 					{
-						strLine = strLine + " " + lngFileTime.ToString();
+						strLine = strLine + " " + lngKey.ToString();
 					}
 					File.SetAttributes(strAcerFile, FileAttributes.Normal);
 					StreamWriter objWriter;
@@ -873,12 +868,11 @@ namespace eLock
 					objWriter = File.CreateText(strAcerFile);
 					objWriter.Close();
 					objWriter = File.CreateText(strAcerFile);
-					lngFileTime = File.GetCreationTime(strAcerFile).ToFileTimeUtc();
 					lngAuth = instChangeSetting.GetPassword();
 					systemUUID = instChangeSetting.GetSystemUUID();
-					lngFileTime = lngAuth ^ systemUUID;
+					lngKey = lngAuth ^ systemUUID;
 					File.SetAttributes(strAcerFile, FileAttributes.Normal);
-					objWriter.WriteLine(lngFileTime.ToString());
+					objWriter.WriteLine(lngKey.ToString());
 					objWriter.Close();
 					File.SetAttributes(strAcerFile, FileAttributes.Hidden);
 				}
@@ -895,7 +889,6 @@ namespace eLock
         private void btn_Disable_Click(object sender, System.EventArgs e)
         {
 			long lngAuth = 0;
-			long lngFileTime = 0; 
 			string  strDevID = null;
 			string  strAcerFile =null;
 			try
@@ -910,14 +903,11 @@ namespace eLock
 					string strLine = null;
 					string strComp = null;
 					string strTarget = "";
-					long lngTimeZone = 0;
 					StreamReader objReader = File.OpenText(strAcerFile);
 					strLine = objReader.ReadLine();
 					objReader.Close();
                 
 					lngAuth = instChangeSetting.GetPassword();
-					lngFileTime = instChangeSetting.GetSystemUUID();
-					lngTimeZone = lngAuth ^ lngFileTime;
 
 					if (strLine != null)
 					{
