@@ -18,7 +18,7 @@ namespace eLock
         private void ApplyAction()
         {
             int iDeviceCount = 0;
-            int iRDONLYCount = 0;
+            int iReadOnlyCount = 0;
 
             // Settings are 0 for lock, 1 for unlock and 2 for read-only, as the icon mapping below
             // shows.
@@ -86,13 +86,13 @@ namespace eLock
 
             // These counts use the in-memory values, which now match the registry after the
             // rereads above.
-            iDeviceCount = LockedDeviceCount();
-            iRDONLYCount = RDONLYDeviceCount();
+            iDeviceCount = CurLockDeviceCount();
+            iReadOnlyCount = CurReadOnlyDeviceCount();
             // 9 is the total number of device and interface settings, so this means everything is
             // locked.
             if (iDeviceCount == 9)
                 radBtn_LockAll.Checked = true;
-            else if (iDeviceCount == 0 && iRDONLYCount == 0)
+            else if (iDeviceCount == 0 && iReadOnlyCount == 0)
                 radBtn_UnlockAll.Checked = true;
 
             RecordSetting(0);
@@ -117,7 +117,7 @@ namespace eLock
         /// <summary>
         /// Counts locked items among all nine current values. The result is 0 to 9.
         /// </summary>
-        private int LockedDeviceCount()
+        private int CurLockDeviceCount()
         {
             int iDeviceCount = 0;
             if (iCurRDDSetting == 0)
@@ -145,7 +145,7 @@ namespace eLock
         /// <summary>
         /// Only the four drive types can be read-only, so the result is 0 to 4.
         /// </summary>
-        private int RDONLYDeviceCount()
+        private int CurReadOnlyDeviceCount()
         {
             int iDeviceCount = 0;
             if (iCurRDDSetting == 2)
@@ -298,7 +298,7 @@ namespace eLock
             if (iCurParPortSetting == 0)
                 picBox_ParPortIcon.Image = eLockCommonResources.PAR_LOCK;
             else if (iCurParPortSetting == 1)
-                picBox_ParPortIcon.Image = eLockCommonResources.RAR_UNLOCK;
+                picBox_ParPortIcon.Image = eLockCommonResources.PAR_UNLOCK;
         }
         
         private void UserCTL_Device_Load(object sender, EventArgs e)

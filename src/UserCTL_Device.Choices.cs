@@ -236,7 +236,7 @@ namespace eLock
 
                 case 1://UnLock
                     this.radBtn_ParPort_Unlock.Checked = true;
-                    this.picBox_ParPortIcon.Image = eLockCommonResources.RAR_UNLOCK;
+                    this.picBox_ParPortIcon.Image = eLockCommonResources.PAR_UNLOCK;
                     break;
             }
 

@@ -128,9 +128,9 @@ namespace eLock {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        public static System.Drawing.Bitmap RAR_UNLOCK {
+        public static System.Drawing.Bitmap PAR_UNLOCK {
             get {
-                object obj = ResourceManager.GetObject("RAR_UNLOCK");
+                object obj = ResourceManager.GetObject("PAR_UNLOCK");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
