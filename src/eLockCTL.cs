@@ -49,7 +49,7 @@ namespace eLock
 			clsRegistry RegOperation = new clsRegistry();
 			// Runs before the state check, so the UIStart key is removed on both paths. Failures
 			// are swallowed, so a non-admin start gets no error here.
-			CheckUIFirstSart();
+			CheckUIFirstStart();
 			if (RegOperation.bCheckCurNodeStateInit())
 			{
 				// Only one MSGLANScope message is opened; if a window with that title already
@@ -714,7 +714,7 @@ namespace eLock
 			}
 		}
 		// On first start of the UI, if the UIStart key exists, remove it
-		private void CheckUIFirstSart()
+		private void CheckUIFirstStart()
 		{
 			try
 			{

@@ -171,7 +171,7 @@ namespace eLock
                 m_mapBG = null;
             }
 
-            m_mapBG = new Bitmap(Convert.ToInt32(this.Size.Width), Convert.ToInt32(this.Size.Height), System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+            m_mapBG = new Bitmap(this.Size.Width, this.Size.Height, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             if (m_mapBG == null)
             {
                 return;
